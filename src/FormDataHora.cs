@@ -9,6 +9,7 @@ namespace appRTU_LorleTec
     using System.IO.Ports;
     using System.Threading;
     using System.Windows.Forms;
+    using appRTU_LorleTec.Classes;
 
     public class FormDataHora : Form
     {

@@ -9,7 +9,6 @@ using System.IO;
 using System.IO.Ports;
 using System.Management;
 using System.Windows.Forms;
-using System.Deployment.Application;
 
 namespace appRTU_LorleTec
 {

@@ -13,19 +13,11 @@ using System.Threading;
 using System.Xml.XPath;
 using System.Drawing.Imaging;
 using System.Data;
-using Microsoft.Reporting.WinForms;
 using System.Data.SqlClient;
 using System.Data.Sql;
 using System.CodeDom;
 using System.Security.Cryptography;
-using GMap.NET.MapProviders;
-using GMap.NET;
-using GMap.NET.WindowsForms.Markers;
-using GMap.NET.WindowsForms;
 using Newtonsoft.Json;
-using NetworkBroadcast;
-using Microsoft.Web.WebView2.WinForms;
-using Microsoft.Web.WebView2.Core;
 using System.Security.Policy;
 
 namespace appRTU_LorleTec

@@ -1,9 +1,5 @@
 using appRTU_LorleTec;
-using appRTU_LorleTec.Class;
 using appRTU_LorleTec.Forms;
-using appRTU_LorleTec.Forms.Wizard;
-using GMap.NET;
-using GMap.NET.MapProviders;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
@@ -22,7 +18,6 @@ using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Timers;
 using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
 using Timer = System.Timers.Timer;
 
 namespace appRTU_LorleTec

@@ -6,7 +6,6 @@ using System.Net.NetworkInformation;
 using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
-using Microsoft.Reporting.WinForms;
 
 namespace appRTU_LorleTec
 {

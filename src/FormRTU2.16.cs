@@ -1,5 +1,3 @@
-using Microsoft.Web.WebView2.Core;
-using Microsoft.Web.WebView2.WinForms;
 using Newtonsoft.Json; // NuGet: Newtonsoft.Json
 using System;
 using System.Drawing;

@@ -5,8 +5,6 @@ namespace appRTU_LorleTec
 {
     public partial class FormRTU2
     {
-        private System.ComponentModel.IContainer components = null;
-
         private void makeSelectionAllNud(object sender)
         {
             NumericUpDown nude = sender as NumericUpDown;

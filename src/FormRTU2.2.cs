@@ -6,7 +6,6 @@ using System.Threading;
 using Newtonsoft.Json;
 using System.Net.Http;
 using Microsoft.Win32;
-using Util;
 
 namespace appRTU_LorleTec
 {

@@ -1,10 +1,4 @@
-using GMap.NET.MapProviders;
-using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
-using GMap.NET.WindowsForms.Markers.Complex;
-using GMap.NET.WindowsForms.ToolTips;
 using appRTU_LorleTec;
-using appRTU_LorleTec.Comands;
 using System;
 using System.Drawing.Printing;
 using System.IO.Ports;

@@ -1,11 +1,5 @@
 namespace appRTU_LorleTec
 {
-    using GMap.NET;
-    using GMap.NET.MapProviders;
-    using GMap.NET.WindowsForms;
-    using GMap.NET.WindowsForms.Markers;
-    using Microsoft.Web.WebView2.WinForms;
-    using Microsoft.Web.WebView2.Core;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
     using System;

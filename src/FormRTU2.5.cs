@@ -14,8 +14,6 @@ using System.Management;
 using Microsoft.Win32;
 
 using System.Dynamic;
-using mshtml;
-using Microsoft.Reporting.WinForms;
 using appRTU_LorleTec.Properties;
 
 

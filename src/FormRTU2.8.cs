@@ -198,7 +198,7 @@ namespace appRTU_LorleTec
                                     iVersaoSoftware_IntigerPart = Convert.ToInt16(stgVersaoSoftware[0]);
                                     iVersaoSoftware_DecimalPlacesPart = Convert.ToInt16(stgVersaoSoftware[1]);
 
-                                    iNumeroSerie = cm.INumeroSerie;
+                                    iNumeroSerie = (int)cm.INumeroSerie;
 
                                     iArrayOpcoes = cm.IArrayOpcoes;
                                     // Option slot 11 is kept as text in sPasswordSave.

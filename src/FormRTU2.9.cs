@@ -1,6 +1,3 @@
-using ExtensionMethods;
-using Microsoft.Reporting.WinForms;
-using Microsoft.Web.WebView2.Core;
 using System;
 using System.Data;
 using System.Runtime.Remoting.Messaging;
@@ -12,17 +9,8 @@ using System.Security.Policy;
 using Microsoft.Win32;
 
 using System.IO.Ports;
-using appRTU_LorleTec.dados;
-using static appRTU_LorleTec.VarGlobalPublic;
-using static appRTU_LorleTec.Funcoes;
-using GMap.NET.MapProviders;
-using GMap.NET;
 using System.Management;
-using GMap.NET.WindowsForms.Markers;
-using GMap.NET.WindowsForms;
 using System.Net.NetworkInformation;
-using GMap.NET.Properties;
-using ExtensionMethods.NET_Framework;
 
 
 namespace appRTU_LorleTec

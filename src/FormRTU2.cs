@@ -10,8 +10,8 @@ using System.Linq;
 using System.Media;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using Microsoft.Reporting.WinForms;
 using Microsoft.Win32;
+using appRTU_LorleTec.Classes;
 
 namespace appRTU_LorleTec
 {

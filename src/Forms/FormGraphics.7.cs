@@ -19,7 +19,6 @@ using System.Windows.Forms;
 
 using appRTU_LorleTec.Classes;
 
-using appRTU_LorleTec.Logs;
 
 
 

@@ -6,8 +6,6 @@ using appRTU_LorleTec.Classes;
 using System.Drawing.Printing;
 using System.IO;
 using System.Windows.Forms.DataVisualization.Charting;
-using appRTU_LorleTec.Logic;
-using appRTU_LorleTec.Models;
 
 namespace appRTU_LorleTec.Forms
 {

@@ -1,12 +1,3 @@
-using appRTU_LorleTec.Entities;
-using appRTU_LorleTec.Modbus;
-using appRTU_LorleTec.Utilities;
-using GMap.NET;
-using GMap.NET.MapProviders;
-using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
-using Microsoft.Web.WebView2.Core;
-using Microsoft.Web.WebView2.WinForms;
 using Newtonsoft.Json;
 using System.ComponentModel;
 using System.IO.Ports;

@@ -3,14 +3,11 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using LeituraMensagensXML;
 using System.Runtime.CompilerServices;
-using static appRTU_LorleTec.Form1;
 
 using System.Resources;
 using System.Security.Cryptography;
 using MessageBox = System.Windows.Forms.MessageBox;
-using static appRTU_LorleTec.FormRTU_IoTMaintenance;
 
 
 using appRTU_LorleTec.Classes;
@@ -19,11 +16,9 @@ using System.Net.Mail;
 using System.Net.Http;
 
 
-using Microsoft.Web.WebView2.WinForms;
 using System.Net.Http.Headers;
 
 
-using IoTRTUData;
 
 
 

@@ -8,13 +8,8 @@ using System.IO.Ports;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
 using appRTU_LorleTec;
-using GMap.NET.MapProviders;
-using GMap.NET;
-using GMap.NET.WindowsForms.Markers;
-using GMap.NET.WindowsForms;
 using System.Data.SqlClient;
 using System.Windows.Forms.DataVisualization.Charting;
-using Microsoft.Reporting.WinForms;
 
 namespace appRTU_LorleTec.Forms {
     public partial class FormRTU_IoT : Form {

@@ -1,4 +1,3 @@
-using appRTU_LorleTec.Class;
 using appRTU_LorleTec.Properties;
 using System;
 using System.ComponentModel;

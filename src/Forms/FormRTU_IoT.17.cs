@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Management;
 using System.Net.Http;
-using GMap.NET;
 using System.Drawing.Printing;
 
 namespace appRTU_LorleTec.Forms

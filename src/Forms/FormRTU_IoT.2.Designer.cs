@@ -2,9 +2,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms.DataVisualization.Charting;
-using GMap.NET.WindowsForms;
-using Microsoft.Web.WebView2.WinForms;
-using GMap.NET.WindowsForms.Markers;
 
 namespace appRTU_LorleTec.Forms
 {

@@ -9,14 +9,6 @@ using System.Windows.Forms.VisualStyles;
 // For Graphic
 using System.Windows.Forms.DataVisualization.Charting;
 // For the Google Maps.Net
-using GMap.NET;
-using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
-using GMap.NET.WindowsForms.ToolTips;
-using GMap.NET.MapProviders;
-using cFooter;
-using cValidation;
-using cFunctions;
 using System.Collections.Generic;
 
 namespace appRTU_LorleTec.Forms

@@ -1,6 +1,3 @@
-using GMap.NET;
-using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
 using System;
 using System.Data;
 using System.Diagnostics;

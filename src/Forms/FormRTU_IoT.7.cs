@@ -5,8 +5,6 @@ using System.Windows;
 using System.Windows.Forms;
 using appRTU_LorleTec;
 using appRTU_LorleTec.Classes;
-using appRTU_LorleTec.Models;
-using static appRTU_LorleTec.GlobalDefinitions;
 using Font = System.Drawing.Font;
 using MouseEventArgs = System.Windows.Forms.MouseEventArgs;
 using Point = System.Drawing.Point;

@@ -7,11 +7,9 @@ using System.Drawing.Printing;
 using System.Media;
 using System.Windows.Forms;
 using appRTU_LorleTec.Classes;
-using appRTU_LorleTec.Classes.Device;
 using Microsoft.Win32;
 
 // Biblioteca para geração de relatórios (Impressão/Preview/Pdf/Word/Excel/HTML/Imagem)
-using Microsoft.Reporting.WinForms;
 
 // Biblioteca de Banco de Dados
 using System.Data.SqlClient;
@@ -24,12 +22,6 @@ using System.Net.NetworkInformation;
 
 // Biblioteca se manipulação de JSON
 using Newtonsoft.Json;
-using GMap.NET;
-using GMap.NET.MapProviders;
-using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
-using Microsoft.Web.WebView2.Core;
-using Microsoft.Web.WebView2.WinForms;
 
 #endregion
 

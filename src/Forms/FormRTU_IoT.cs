@@ -1,11 +1,5 @@
 using appRTU_LorleTec.Classes;
 using appRTU_LorleTec.Properties;
-using appRTU_LorleTec.Software_Classes;
-using GMap.NET;
-using GMap.NET.MapProviders;
-using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
-using Microsoft.Web.WebView2.WinForms;
 using Microsoft.Win32;
 using Newtonsoft.Json;
 using System;
