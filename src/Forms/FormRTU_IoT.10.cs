@@ -810,9 +810,9 @@ namespace appRTU_LorleTec.Forms
             this.myToolTip = new ToolTip(this.components);
             this.mySerialPort = new SerialPort(this.components);
             this.myTimer = new Timer(this.components);
-            this.userControlMaxMinClose1 = new UserControlMaxMinClose();
+            this.userControlMaxMinClose1 = new appRTU_LorleTec.Classes.UserControlMaxMinClose();
             this.gradient_SidebarPanel1 = new Gradient_SidebarPanel();
-            this.ucSlotDI_View = new UCSlotDI_View();
+            this.ucSlotDI_View = new UCSlotDI();
             ((ISupportInitialize)this.splitContainer1).BeginInit();
             this.splitContainer1.Panel1.SuspendLayout();
             this.splitContainer1.Panel2.SuspendLayout();

@@ -334,7 +334,7 @@ namespace appRTU_LorleTec.Forms
         // 22-RX
         private void btnRX_Click(object sender, EventArgs e)
         {
-            Cursor.Current = Cursors.WaitCursor;
+            System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 
             if (sender.GetType() == typeof(Button))
             {
@@ -402,7 +402,7 @@ namespace appRTU_LorleTec.Forms
             // A version below 1 also ends the load before any report is written.
             if (ftSoftwareVersion < 1) // Se foi cancelado executa um return.
             {
-                Cursor.Current = Cursors.Default;
+                System.Windows.Forms.Cursor.Current = Cursors.Default;
                 return;
             }
 
@@ -624,7 +624,7 @@ namespace appRTU_LorleTec.Forms
                 }
                 DisplayThePanels();  // Ajuste visual das imagens.
             }
-            Cursor.Current = Cursors.Default;
+            System.Windows.Forms.Cursor.Current = Cursors.Default;
         }
 
         private void btnRX_SRL(object sender, EventArgs e)

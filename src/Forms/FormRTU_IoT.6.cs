@@ -657,7 +657,7 @@ namespace appRTU_LorleTec.Forms
         /// <param name="sAdd01">Escrita inicial do texto.</param>
         /// <param name="sAdd02">Texto à ser "traduzido" de acordo com o Idioma.</param>
         /// <param name="sAdd03">Texto final (Geralmente ":")</param>
-        void mTS(Control ctrl, string sAdd01, string sAdd02, string sAdd03)
+        void mTS(Control ctrl, string sAdd01, string sAdd02, string sAdd03 = "")
         {
             // Text is prefix, translated key, then suffix; for example "" + translated name + ":"
             // gives a label ending in a colon.

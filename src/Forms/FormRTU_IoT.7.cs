@@ -86,8 +86,6 @@ namespace appRTU_LorleTec.Forms
 
         // Software version value
         private float ftSoftwareVersion = 0;
-        // Publish version
-        public string PublishVersion { get => GetPublishVersion(); }
 
         // Translations
         private void makeTheLanguage()
