@@ -258,9 +258,10 @@ namespace appRTU_LorleTec
                         }
 
                         // Replies are checked against header 210, not the 200 used for sending.
+                        // For 107 (0x6B) a valid frame returns the echoed password, not 1.
                         int iv = cm.VerificaPacote(sRead, 210, bytes);
 
-                        if (iv == 1)
+                        if (iv != 0)
                         {
                             List<string> sFixPacket = ExtracaoDosDados_VariosEquipamentos_ExtracaoDeNLinhas(sRead, 1);
 

@@ -1,0 +1,163 @@
+// Stand-in for the RTU device (equipment 152), so that the program's serial jobs can run where
+// no RTU is attached. It is not a model of the device: it answers, frame by frame, the frames
+// the program sends, and keeps what TX sends so that the next RX of the paired command returns
+// it. Run on the device end of a pty pair (stubs/rtu-device.sh):  mono RtuDevice.exe /tmp/rtu-device
+//
+// Request  [200, cmd, N, payload x N, CRC, 128]   (some senders add zeros after the 128)
+// Reply    [210, cmd, N, payload x N, CRC, 128]   one frame per request, sent at once
+// CRC      CRC-8/MAXIM (reflected polynomial 0x8C, initial 0) over every byte before it,
+//          the same as ClassModule.CalcCRC.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+
+static class RtuDevice
+{
+    const int Equipment = 152;
+
+    // Values returned by RX 2, 21, 22, 24-29. TX k (1 for 2) replaces RX k+10 with its payload as
+    // sent: the program lays out each TX part as the paired RX part (values little-endian).
+    static readonly Dictionary<int, byte[]> rx = new Dictionary<int, byte[]>
+    {
+        [2] = Part1(),                          // part 1: bit bytes; debounce bytes 16-23 = 5
+        [21] = new byte[24],                    // part 11: bit bytes
+        [22] = new byte[] { 1, 0, 0, 0, 0 },    // part 12: address 1, DNP, speed index 0, parity 0, protection off
+        [24] = Counters(100),                   // parts 14-16: 8 operation counters each,
+        [25] = Counters(200),                   //   4 bytes little-endian (101..108, 201..208, 301..308)
+        [26] = Counters(300),
+        [27] = new byte[32],                    // part 17: bit bytes
+        [28] = new byte[32],                    // part 18: bit bytes
+        [29] = new byte[64],                    // part 19: analog input type indexes (0 = disabled)
+    };
+
+    static int password = 1234;
+    static string clock = "not set";
+
+    static byte[] Part1() { var b = new byte[32]; for (int i = 16; i < 24; i++) b[i] = 5; return b; }
+
+    static byte[] Counters(int first)
+    {
+        var b = new byte[32];
+        for (int i = 0; i < 8; i++) BitConverter.GetBytes(first + i + 1).CopyTo(b, 4 * i);
+        return b;
+    }
+
+    static int Crc(byte[] b, int count)
+    {
+        int crc = 0;
+        for (int i = 0; i < count; i++)
+            for (int bit = 0, d = b[i]; bit < 8; bit++, d >>= 1)
+            {
+                bool mix = ((crc ^ d) & 1) == 1;
+                crc >>= 1;
+                if (mix) crc ^= 0x8C;
+            }
+        return crc;
+    }
+
+    static byte[] Frame(int cmd, params byte[] payload)
+    {
+        var f = new byte[payload.Length + 5];
+        f[0] = 210; f[1] = (byte)cmd; f[2] = (byte)payload.Length;
+        payload.CopyTo(f, 3);
+        f[f.Length - 2] = (byte)Crc(f, f.Length - 2);
+        f[f.Length - 1] = 128;
+        return f;
+    }
+
+    // Identify reply, 33 bytes, laid out as ClassModule.VerificaPacote's 33-byte branch reads it.
+    static byte[] Identify()
+    {
+        var p = new byte[28];                   // payload = frame bytes 3..30
+        p[0] = Equipment;                       // [3]
+        p[1] = 0x01; p[2] = 0xE2; p[3] = 0x40;  // [4-6] serial 123456, big-endian
+        p[4] = 15; p[5] = 6; p[6] = 24;         // [7-9] calibration date 15/06/2024
+        p[7] = 0;                               // [10] mode (0 = configuration)
+        p[8] = 0x01; p[9] = 0x00;               // [11-12] hardware 1.00 (hex digits)
+        p[10] = 0x02; p[11] = 0x10;             // [13-14] firmware 2.10 (the clock sender needs it listed)
+        p[12] = 1; p[13] = 0; p[14] = 0;        // [15-17] product code A, B, C
+        p[15] = 3; p[16] = 6; p[17] = 2;        // [18-25] slots 1-8: DI, DO, AI, then empty
+        p[24] = 0x03; p[25] = 0x01;             // [27-28] software 3.01 (so RX 29 is read too)
+        p[26] = (byte)(password >> 8);          // [29-30] stored password, big-endian
+        p[27] = (byte)password;
+        return Frame(0, p);
+    }
+
+    static byte[] Answer(int cmd, byte[] data, out string what)
+    {
+        int paired = cmd == 1 ? 2 : cmd + 10;
+        if (cmd == 0) { what = "identify"; return Identify(); }
+        if (rx.ContainsKey(cmd)) { what = "RX"; return Frame(cmd, rx[cmd]); }
+        if ((cmd == 1 || (cmd >= 11 && cmd <= 19)) && rx.ContainsKey(paired))
+        {
+            what = $"TX stored for RX {paired}" + (data.Length != rx[paired].Length ? $" (now {data.Length} bytes, was {rx[paired].Length})" : "");
+            rx[paired] = data;
+            return Frame(cmd, Equipment);
+        }
+        if (cmd == 107 && data.Length == 3)
+        {
+            password = data[1] << 8 | data[2];
+            what = $"password set to {password}";
+            return Frame(cmd, Equipment, data[1], data[2]);
+        }
+        if (cmd == 99 && data.Length == 7)
+        {
+            clock = $"{data[0]:00}/{data[1]:00}/{data[2]:00} {data[3]:00}:{data[4]:00}:{data[5]:00} weekday {data[6]}";
+            what = "clock set to " + clock;
+            return Frame(cmd, Equipment);
+        }
+        if (cmd == 106 || cmd == 108)
+        {
+            rx[24] = new byte[32]; rx[25] = new byte[32]; rx[26] = new byte[32];
+            what = "operation counters (RX 24-26) cleared";
+            return Frame(cmd, Equipment);
+        }
+        what = "unknown command, acknowledged";
+        return Frame(cmd, Equipment);
+    }
+
+    static string Hex(IEnumerable<byte> b) => string.Join(" ", b.Select(x => x.ToString("X2")));
+
+    static int Main(string[] args)
+    {
+        if (args.Length != 1) { Console.Error.WriteLine("usage: mono RtuDevice.exe <device end of the pty pair>"); return 2; }
+        using (var port = new FileStream(args[0], FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1))
+        {
+            Console.Error.WriteLine($"RtuDevice: equipment {Equipment} on {args[0]}");
+            var buf = new List<byte>();
+            var chunk = new byte[512];
+            int skipped = 0;
+            while (true)
+            {
+                int n;
+                try { n = port.Read(chunk, 0, chunk.Length); }
+                catch (IOException e) { Console.Error.WriteLine("RtuDevice: " + e.Message); return 1; }
+                if (n <= 0) { Console.Error.WriteLine("RtuDevice: end of input"); return 0; }
+                buf.AddRange(chunk.Take(n));
+                while (true)
+                {
+                    int start = buf.IndexOf(200);           // skip padding and noise up to a start byte
+                    if (start < 0) { skipped += buf.Count; buf.Clear(); break; }
+                    skipped += start; buf.RemoveRange(0, start);
+                    if (buf.Count < 3 || buf.Count < buf[2] + 5) break;   // wait for the rest
+                    byte[] req = buf.Take(buf[2] + 5).ToArray();
+                    string time = DateTime.Now.ToString("HH:mm:ss.fff");
+                    string skip = skipped > 0 ? $" (skipped {skipped})" : "";
+                    skipped = 0;
+                    if (req[req.Length - 1] != 128 || Crc(req, req.Length - 2) != req[req.Length - 2])
+                    {
+                        Console.Error.WriteLine($"{time} req {Hex(req)}{skip} -> bad CRC or end byte, no reply");
+                        buf.RemoveAt(0);                    // look for the next start byte
+                        continue;
+                    }
+                    buf.RemoveRange(0, req.Length);
+                    byte[] reply = Answer(req[1], req.Skip(3).Take(req[2]).ToArray(), out string what);
+                    port.Write(reply, 0, reply.Length);
+                    port.Flush();
+                    Console.Error.WriteLine($"{time} req {Hex(req)}{skip} -> rep {Hex(reply)}  {what}");
+                }
+            }
+        }
+    }
+}
