@@ -464,6 +464,42 @@ namespace appRTU_LorleTec
             makeReset(106);
         }
 
+        /// <summary>
+        /// Reads the operation counters of digital input sensors 1 to 3 (commands 24, 25 and 26,
+        /// into listDataToRead04 to 06) and shows them in txtResult. With bSomenteNumeroDeOperacoes
+        /// set, makeConnectionTX ends the chain after command 26.
+        /// </summary>
+        private void tsbStatusRun_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+
+            // Flag 5 is set only when command 26, the last of the three, is read in this run.
+            bVerifyPack[5] = false;
+            bSomenteNumeroDeOperacoes = true;
+            iComando = 24;
+            makeConnectionTX();
+            // makeConnectionTX clears the flag only when command 26 arrives.
+            bSomenteNumeroDeOperacoes = false;
+
+            if (bVerifyPack[5])
+            {
+                List<string>[] listNO = { listDataToRead04, listDataToRead05, listDataToRead06 };
+                string sResult = string.Empty;
+                for (int s = 0; s < 3; s++)
+                {
+                    sResult += mTR("NumeroOperacoes") + " - Slot " + (s + 1) + "\r\n";
+                    for (int n = 0; n < 8; n++) sResult += " - " + mTR("EntradaDigital") + " " + (n + 1) + ": " + listNO[s][n] + "\r\n";
+                }
+                txtResult.Text = sResult;
+            }
+            else
+            {
+                MessageBox.Show("     " + mTR("NenhumSucesso"), mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+
+            Cursor.Current = Cursors.Default;
+        }
+
         private void tsbStatusResetDigitalInput_Click(object sender, EventArgs e) {
 
             makeReset(108);

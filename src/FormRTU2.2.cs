@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.IO.Ports;
 using System.Windows.Forms;
@@ -238,6 +239,126 @@ namespace appRTU_LorleTec
                 Cursor.Current = Cursors.Default;
                 // The port is closed after every run, including one that ends in an exception.
                 if (mySerialPort.IsOpen) mySerialPort.Close();
+            }
+        }
+
+        /// <summary>
+        /// Puts listDataToRead01 to 09 back into the controls, the inverse of ColherDados_RTU:
+        /// list01 holds part 1, 02 part 11, 03 part 12, 04 to 06 parts 14 to 16, 07 part 17, 08
+        /// part 18 and 09 part 19. A click on btnRX and the sender "RX:SERIAL" first read the lists
+        /// from the unit; "FeedDatas" (just read), "File" and miFileOpen use them as they are.
+        /// </summary>
+        private void btnRX_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            try
+            {
+                if (sender == btnRX || (sender as string) == "RX:SERIAL")
+                {
+                    // The same read makeSettingPortCOM runs after identification: the chain from
+                    // command 2 on, as far as the software version goes.
+                    Array.Clear(bVerifyPack, 0, bVerifyPack.Length);
+                    iComando = 2;
+                    if (makeConnectionTX() == 0)
+                    {
+                        MessageBox.Show("     " + mTR("NenhumSucesso"), mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                }
+
+                // Same pack limit as miFileOpen_Click, so btnTX_Click sends back what is filled here.
+                if (ftSoftwareVersion == 2) iPackLimit = 5;
+                if (ftSoftwareVersion >= 2.01f && ftSoftwareVersion < 3) iPackLimit = 8;
+                if (ftSoftwareVersion >= 3.01f) iPackLimit = 9;
+
+                // ColherDados_RTU sends value * 10^DecimalPlaces + Plus, with Plus 0 and 0 decimal
+                // places unless it passes the control's own, so the value comes back as (TX value -
+                // Plus) / 10^DecimalPlaces with the same figures.
+                iPlus = 0;
+                iDecimalPlaces = 0;
+
+                // The controls by name, gathered in one walk of the form: a Controls.Find for each of
+                // the some 900 boxes would walk it every time.
+                Dictionary<string, Control> dicControls = new Dictionary<string, Control>();
+                void GatherControls(Control ctrl) { foreach (Control c in ctrl.Controls) { dicControls[c.Name] = c; GatherControls(c); } }
+                GatherControls(this);
+
+                // Check box sName + n takes bit n - 1 of a bit-packed byte.
+                void FillBits(string sValue, string sName)
+                {
+                    for (int n = 1; n <= 8; n++) ((CheckBox)dicControls[sName + n]).Checked = ((Convert.ToInt32(sValue) >> (n - 1)) & 1) == 1;
+                }
+
+                // The lists in the order btnTX_Click sends their parts, the first iPackLimit of them.
+                var listParts = new[] { listDataToRead01, listDataToRead02, listDataToRead03, listDataToRead04, listDataToRead05, listDataToRead06, listDataToRead07, listDataToRead08, listDataToRead09 };
+                for (int i = 0; i < iPackLimit; i++)
+                {
+                    var listPart = listParts[i];
+                    switch (i)
+                    {
+                        case 0: // Part 1
+                            for (int s = 1; s <= 8; s++)
+                            {
+                                FillBits(listPart[s - 1], "chkSH" + s + "_ED");
+                                FillBits(listPart[s + 7], "chkSH" + s + "_LG");
+                                // The LS and RS boxes of sensors 2 to 5 are named chkSL.
+                                FillBits(listPart[s + 23], (s >= 2 && s <= 5 ? "chkSL" : "chkSH") + s + "_LS");
+                                // DA of sensors 1 to 3 is sent divided by 1.6, the others as they are.
+                                NumericUpDown nudDA = dicControls["nudSH" + s + "_DA"] as NumericUpDown;
+                                if (s <= 3) nudDA.Value = chk.CheckTheValuesOfTheVariablesDecimal(nudDA, (decimal)1.6, (decimal)406.4, 1, (decimal)1.6, Convert.ToDecimal(listPart[s + 15]), (decimal)1.6);
+                                else nudDA.Value = chk.CheckTheValuesOfTheVariables(nudDA, 0, 254, iDecimalPlaces, 1, iPlus, listPart[s + 15], 0);
+                            }
+                            break;
+                        case 1: // Part 11
+                            for (int s = 1; s <= 8; s++)
+                            {
+                                FillBits(listPart[s - 1], "chkSH31_SH" + s + "_SD");
+                                FillBits(listPart[s + 7], "chkSH32_SH" + s + "_SD");
+                                FillBits(listPart[s + 15], (s >= 2 && s <= 5 ? "chkSL" : "chkSH") + s + "_RS");
+                            }
+                            break;
+                        case 2: // Part 12; bit 0 of records 2 and 5 is 1 for rdbMDB and rdbPCAPOn
+                            nudERS.Value = chk.CheckTheValuesOfTheVariables(nudERS, 0, 254, nudERS.DecimalPlaces, 1, iPlus, listPart[0], 1);
+                            rdbMDB.Checked = Convert.ToInt32(listPart[1]) == 1;
+                            rdbDNP.Checked = !rdbMDB.Checked;
+                            // -1 is what an empty selection sends.
+                            cmbVCS.SelectedIndex = (int)chk.CheckTheValuesOfTheVariables(cmbVCS, -1, 6, 0, 1, iPlus, listPart[2], 0);
+                            cmbParidade.SelectedIndex = (int)chk.CheckTheValuesOfTheVariables(cmbParidade, -1, 2, 0, 1, iPlus, listPart[3], 0);
+                            rdbPCAPOn.Checked = Convert.ToInt32(listPart[4]) == 1;
+                            rdbPCAPOff.Checked = !rdbPCAPOn.Checked;
+                            break;
+                        case 3: // Parts 14 to 16: nudSH1_NO to nudSH3_NO
+                        case 4:
+                        case 5:
+                            for (int k = 0; k < 8; k++)
+                            {
+                                NumericUpDown nudNO = dicControls["nudSH" + (i - 2) + "_NO" + (k + 1)] as NumericUpDown;
+                                nudNO.Value = chk.CheckTheValuesOfTheVariables(nudNO, 0, 4294967294, nudNO.DecimalPlaces, 1, iPlus, listPart[k], 0);
+                            }
+                            break;
+                        case 6: // Part 17
+                        case 7: // Part 18
+                            string[] sGroups = i == 6 ? new[] { "chkSL21", "chkSL41", "chkSL42", "chkSL43" } : new[] { "chkSL51", "chkSL52", "chkSL53", "chkSL54" };
+                            for (int k = 0; k < 32; k++) FillBits(listPart[k], sGroups[k / 8] + "_IN" + (k % 8 + 1) + "_OUT");
+                            break;
+                        case 8: // Part 19: Sx INy is record 8(x-1)+y
+                            for (int k = 0; k < 64; k++)
+                            {
+                                ComboBox cmb = dicControls["cmbAnalogInput_S" + (k / 8 + 1) + "_IN0" + (k % 8 + 1)] as ComboBox;
+                                cmb.SelectedIndex = (int)chk.CheckTheValuesOfTheVariables(cmb, -1, 2, 0, 1, iPlus, listPart[k], 0);
+                            }
+                            break;
+                    }
+                }
+            }
+            catch (Exception x)
+            {
+                String sMessage = "     " + mTR("Corrompido") + x.ToString();
+                MessageBox.Show(sMessage, mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+            finally
+            {
+                Cursor.Current = Cursors.Default;
             }
         }
     }

@@ -17,6 +17,24 @@ namespace appRTU_LorleTec
 {
     public partial class FormRTU2 : Form
     {
+        // Index in iArrayOpcoes of the board code of slot n, which is n + 2 (see
+        // CreatesTheProductCodeTemplate).
+        private const int OPCAO_SLOT1 = 3;
+        private const int OPCAO_SLOT2 = 4;
+        private const int OPCAO_SLOT3 = 5;
+        private const int OPCAO_SLOT4 = 6;
+        private const int OPCAO_SLOT5 = 7;
+
+        /// <summary>
+        /// Board codes of a slot in iArrayOpcoes.
+        /// </summary>
+        private static class DetectedBoard
+        {
+            public const int mr400_se_ai8 = 2;  // Analog input
+            public const int mr400_se_e188 = 3; // Digital input
+            public const int mr400_se_s888 = 6; // Digital output
+        }
+
         //********************************************************************
         #region << --- Parametrização >>
         //********************************************************************
@@ -194,9 +212,9 @@ namespace appRTU_LorleTec
                 tableParameterization.Rows.Add(contador++, "", " ", "" + " " + mTR("NumeroOperacoes") + "", "");
                 for (var i = 1; i <= 8; i++)
                 {
-                    // The control name is built from the prefix "nudSH2_NO", and the value is read
+                    // The control name is built from the prefix "nudSH3_NO", and the value is read
                     // through a NumericUpDown cast. Indexing [0] throws if the name is absent.
-                    tableParameterization.Rows.Add(contador++, "", " ", "" + " - " + mTR("EntradaDigital") + " " + i.ToString(), ((NumericUpDown)this.Controls.Find("nudSH2_NO" + i.ToString(), true)[0]).Value.ToString());
+                    tableParameterization.Rows.Add(contador++, "", " ", "" + " - " + mTR("EntradaDigital") + " " + i.ToString(), ((NumericUpDown)this.Controls.Find("nudSH3_NO" + i.ToString(), true)[0]).Value.ToString());
                 }
             }
 

@@ -1111,8 +1111,14 @@ namespace appRTU_LorleTec.Classes
         /// </summary>
         public int DetectaIDProdutoComRetorno(string sSP, int iSpeed, int iTimeOut, int iCommand, int iPosition)
         {
-            SerialPort sp = new SerialPort(sSP, iSpeed, Parity.None, 8, StopBits.One);
+            return DetectaIDProdutoComRetorno(new SerialPort(sSP, iSpeed, Parity.None, 8, StopBits.One), iTimeOut, iCommand, iPosition);
+        }
 
+        /// <summary>
+        /// O mesmo pacote na porta recebida, que é aberta aqui se estiver fechada.
+        /// </summary>
+        public int DetectaIDProdutoComRetorno(SerialPort sp, int iTimeOut, int iCommand, int iPosition)
+        {
             int iMade = -1;
 
             // ******************************************************
