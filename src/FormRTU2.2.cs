@@ -266,6 +266,9 @@ namespace appRTU_LorleTec
                     }
                 }
 
+                // A file is loaded only into the equipment it was saved from.
+                if (sender == miFileOpen && CheckTheIdentification() == 0) return;
+
                 // Same pack limit as miFileOpen_Click, so btnTX_Click sends back what is filled here.
                 if (ftSoftwareVersion == 2) iPackLimit = 5;
                 if (ftSoftwareVersion >= 2.01f && ftSoftwareVersion < 3) iPackLimit = 8;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -374,10 +375,11 @@ namespace appRTU_LorleTec
         private int CheckTheIdentification()
         {
             int iCheckIdentification = 0;
+            // The header is where miFileOpen_Click and FormRTU_Shown put it for this version.
+            List<string> listHeader = ftSoftwareVersion >= 3.01f ? listDataToRead10 : ftSoftwareVersion >= 2.01f ? listDataToRead09 : listDataToRead06;
             // Convert.ToInt16 throws if the first line is not numeric or does not fit in 16 bits.
-            if (Convert.ToInt16(listDataToRead06[0]) == iEquipamento)
             {
-                if (iEquipamento != Convert.ToInt16(listDataToRead06[0]))
+                if (iEquipamento != Convert.ToInt16(listHeader[0]))
                 {
                     sMsg = "     " + mTR("NaoConfere");
                     MessageBox.Show(sMsg, mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -387,14 +389,14 @@ namespace appRTU_LorleTec
                 {
                     // The date is saved with ToShortDateString, so parsing it back depends on the
                     // same culture being in use.
-                    dCalibragem = Convert.ToDateTime(listDataToRead06[1] + " 00:00:00");
+                    dCalibragem = Convert.ToDateTime(listHeader[1] + " 00:00:00");
 
-                    sVersaoFirmware = listDataToRead06[2];
-                    sVersaoHardware = listDataToRead06[3];
-                    iNumeroSerie = Convert.ToInt32(listDataToRead06[4]);
+                    sVersaoFirmware = listHeader[2];
+                    sVersaoHardware = listHeader[3];
+                    iNumeroSerie = Convert.ToInt32(listHeader[4]);
                     // Line index 5 is the options string written on save. It is shown here as the
                     // product code.
-                    lblCodigoProduto.Text = listDataToRead06[5].ToString();
+                    lblCodigoProduto.Text = listHeader[5].ToString();
                 }
 
                 iCheckIdentification = 1;
