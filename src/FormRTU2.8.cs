@@ -162,7 +162,8 @@ namespace appRTU_LorleTec
 
                         byte[] bBufferReceived = new byte[iByteToRead];
 
-                        mySerialPort.Read(bBufferReceived, 0, iByteToRead);
+                        // Mono's Read waits for data even for 0 bytes, so nothing is read when none came.
+                        if (iByteToRead != 0) mySerialPort.Read(bBufferReceived, 0, iByteToRead);
 
                         // Byte 128 marks the end of the packet. The length passed on is cut to
                         // include that byte, and anything after it is ignored.
