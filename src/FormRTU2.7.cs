@@ -305,11 +305,12 @@ namespace appRTU_LorleTec
         #region OthersMethods
 
         /// <summary>
-        /// Adds keys 1 to 8 (the slot numbers), each with module code 0. Because Add throws on an
-        /// existing key, the dictionary must be empty before this call.
+        /// Adds keys 1 to 8 (the slot numbers), each with module code 0, to the emptied dictionary,
+        /// so a second identification in the same run starts from the same state.
         /// </summary>
         private void makeReset_Slots()
         {
+            dicSlots_ADIO.Clear();
             dicSlots_ADIO.Add(1, 0); 
             dicSlots_ADIO.Add(2, 0); 
             dicSlots_ADIO.Add(3, 0); 
@@ -338,7 +339,6 @@ namespace appRTU_LorleTec
             // Buttons are disabled first, so the checks below only need to turn on the pages for
             // modules that are present.
             makeTheButtonsSlotsInactive();
-            // Add throws on a key already present, so dicSlots_ADIO must be empty when this runs.
             makeReset_Slots();
             dicSlots_ADIO[1] = iArrayOpcoes[3];
             dicSlots_ADIO[2] = iArrayOpcoes[4];
