@@ -188,7 +188,6 @@ namespace appRTU_LorleTec.Forms
             // its initial text.
             if (decVersionFirware >= 4.04m)
             {
-                iCommand = 99;
                 lstData.Clear();
                 // The request frame is the equipment number as an 8-digit binary string (5 becomes
                 // "00000101") followed by 2.

@@ -990,7 +990,7 @@ namespace appRTU_LorleTec.Forms
             this.pictureBox33.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.pictureBox33.Location = new System.Drawing.Point(0, 31);
             this.pictureBox33.Name = "pictureBox33";
-            this.pictureBox33.Size = new System.Drawing.Size(65293, 1);
+            this.pictureBox33.Size = new System.Drawing.Size(958, 1);
             this.pictureBox33.TabIndex = 469;
             this.pictureBox33.TabStop = false;
             // 
@@ -1066,7 +1066,7 @@ namespace appRTU_LorleTec.Forms
             this.pictureBox29.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.pictureBox29.Location = new System.Drawing.Point(0, 31);
             this.pictureBox29.Name = "pictureBox29";
-            this.pictureBox29.Size = new System.Drawing.Size(65394, 1);
+            this.pictureBox29.Size = new System.Drawing.Size(957, 1);
             this.pictureBox29.TabIndex = 470;
             this.pictureBox29.TabStop = false;
             // 

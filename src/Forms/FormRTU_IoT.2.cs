@@ -589,6 +589,7 @@ namespace appRTU_LorleTec.Forms
 
                 // When comm is complete.
                 bDataLoaded = true;
+                MakeDatagridViewClone();
 
                 // The network password and packet 204 are read only from version 4.00 on and only
                 // when bPF is false.

@@ -449,7 +449,7 @@ namespace appRTU_LorleTec.Forms
                     originalDataGridView.Columns["UN"].HeaderText = "";
                     // Language 3 pads the time header so it lines up over its right-aligned
                     // values.
-                    originalDataGridView.Columns["TM"].HeaderText = (cm.readRegistry("LanguageNumberRTU") == "3") ? "    " + this.mTR("Tempo") : this.mTR("Tempo");
+                    originalDataGridView.Columns["TM"].HeaderText = (cm.readRegistry("LanguageNumberRTU_LorleTec") == "3") ? "    " + this.mTR("Tempo") : this.mTR("Tempo");
                     originalDataGridView.Columns["TU"].HeaderText = "";
 
                     originalDataGridView.Columns["ID"].ReadOnly = true;
