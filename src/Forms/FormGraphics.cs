@@ -24,8 +24,8 @@ namespace appRTU_LorleTec.Forms {
         private DataTable dtGrafSemana = new DataTable();
         private DataTable dtGrafMes = new DataTable();
         private DataTable dtGrafAno = new DataTable();
-        private object oSeries1 = new Series();
-        private object dySeries1 = new Series();
+        private Series oSeries1 = new Series();
+        private Series dySeries1 = new Series();
         private String sFile;
         private Boolean bMesmoGrafico = false;
         /// <summary>
@@ -124,20 +124,20 @@ namespace appRTU_LorleTec.Forms {
         Series series076b3 = new Series();
         Series series076b4 = new Series();
 
-        object s1 = new Series();
-        object s2 = new Series();
-        object s3 = new Series();
-        object s4 = new Series();
-        object s5 = new Series();
-        object s6 = new Series();
-        object s7 = new Series();
-        object s11 = new Series();
-        object s12 = new Series();
-        object s13 = new Series();
-        object s14 = new Series();
-        object s15 = new Series();
-        object s16 = new Series();
-        object s17 = new Series();
+        Series s1 = new Series();
+        Series s2 = new Series();
+        Series s3 = new Series();
+        Series s4 = new Series();
+        Series s5 = new Series();
+        Series s6 = new Series();
+        Series s7 = new Series();
+        Series s11 = new Series();
+        Series s12 = new Series();
+        Series s13 = new Series();
+        Series s14 = new Series();
+        Series s15 = new Series();
+        Series s16 = new Series();
+        Series s17 = new Series();
         private String[] sDirectory = new String[0];
         private Dictionary<int, String> dcVisualizarOPeriodo = new Dictionary<int, String> { };
         /// <summary>
@@ -268,8 +268,8 @@ namespace appRTU_LorleTec.Forms {
         /// </summary>
         private int iSizeWidthForm = 1228;
         private int iSizeHeightForm = 727;
-        private object vFileListLE;
-        private object vFileListLT;
+        private string[] vFileListLE;
+        private string[] vFileListLT;
 
         // Configurar painel de seleção de gráficos
         private int iLocationWidthPanel = 0;
