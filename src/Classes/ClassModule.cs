@@ -4641,20 +4641,26 @@ namespace appRTU_LorleTec.Classes
                 string sTempDir = string.Empty;
                 string[] sReverse = sDir.Split('\\');
 
-                for (int iX = 0; iX < sReverse.Length; iX++)
+                // A folder that cannot be entered was not made: the callers report false. (Mono
+                // with MONO_IOMAP maps the drive path for SetCurrentDirectory only, so it throws.)
+                try
                 {
-                    // Indexes 0 and 1 are joined into the drive and first folder, such as "C:" and
-                    // a folder name, so both steps resolve the same absolute folder.
-                    if ((iX == 0) || (iX == 1))
-                        sTempDir = sReverse[0] + "\\" + sReverse[1];
-                    else
-                        sTempDir = sReverse[iX];
+                    for (int iX = 0; iX < sReverse.Length; iX++)
+                    {
+                        // Indexes 0 and 1 are joined into the drive and first folder, such as "C:" and
+                        // a folder name, so both steps resolve the same absolute folder.
+                        if ((iX == 0) || (iX == 1))
+                            sTempDir = sReverse[0] + "\\" + sReverse[1];
+                        else
+                            sTempDir = sReverse[iX];
 
-                    if (!Directory.Exists(sTempDir))
-                        Directory.CreateDirectory(sTempDir);
+                        if (!Directory.Exists(sTempDir))
+                            Directory.CreateDirectory(sTempDir);
 
-                    Directory.SetCurrentDirectory(sTempDir);
+                        Directory.SetCurrentDirectory(sTempDir);
+                    }
                 }
+                catch (IOException) { return false; }
 
                 if (Directory.Exists(sDir))
                     bBoolean = true;

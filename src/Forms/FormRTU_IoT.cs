@@ -29,7 +29,11 @@ namespace appRTU_LorleTec.Forms
         private void FormRTU_IoT_FormClosing(object sender, FormClosingEventArgs e)
         {
             myTimer.Stop();
-            if (Background_Thread.IsAlive) { Background_Thread.Abort(); }
+            // The loop ends at its next pass (an abort can surface in it as another exception,
+            // which its async void rethrows on the thread pool); until then its SafeInvoke calls
+            // need this thread's messages.
+            _KeepRunning = false;
+            while (!Background_Thread.Join(10)) Application.DoEvents();
         }
 
         
@@ -631,7 +635,6 @@ namespace appRTU_LorleTec.Forms
         private void miFechar_Click(object sender, EventArgs e)
         {
             myTimer.Stop();
-            if (Background_Thread.IsAlive) { Background_Thread.Abort(); }
             Close();
         }
 
