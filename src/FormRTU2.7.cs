@@ -234,9 +234,9 @@ namespace appRTU_LorleTec
                     #region Serial
                     Cursor.Current = Cursors.WaitCursor;
 
-                    // Every port is probed in order, and sPort is left pointing at the port being
-                    // tried. makeConnectionTX appears to read sPort and iComando, so both are set
-                    // before each call.
+                    // Every port is probed in order until a unit is identified, and sPort is left
+                    // pointing at the port being tried. makeConnectionTX appears to read sPort and
+                    // iComando, so both are set before each call.
                     foreach (string item in SerialPort.GetPortNames())
                     {
                         // Command 0 is the presence probe. A result of 1 means a unit answered on
@@ -290,6 +290,7 @@ namespace appRTU_LorleTec
                                 bAlreadyIdentified = true;
                                 makeIdentificationPanel();
                             }
+                            break;
                         }
                     }
                     #endregion
