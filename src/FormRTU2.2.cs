@@ -26,7 +26,8 @@ namespace appRTU_LorleTec
             Cursor.Current = Cursors.WaitCursor;
             try
             {
-                if (!Directory.Exists(readRegistry("Path") + "\\RTU")) Directory.CreateDirectory(readRegistry("Path") + "\\RTU");
+                // Made under the name the file opens below use: Mono's MONO_IOMAP turns '\' into '/' there only.
+                Directory.CreateDirectory((readRegistry("Path") + "\\RTU").Replace('\\', Path.DirectorySeparatorChar));
                 string sFileToSave = readRegistry("Path") + "\\RTU\\RTUTxView.txt";
                 // Empty the log first, then open it for appending, so each run's file holds only
                 // this run's packages.
