@@ -21,7 +21,7 @@ namespace appRTU_LorleTec.Tests
         }
 
         [Fact]
-        public void ReplyCheckAcceptsTheRightCrcAndRefusesAWrongOneOrAnEmptyPayload()
+        public void ReplyCheckAcceptsTheRightCrcAndRefusesAWrongOneAWrongLengthOrAnEmptyPayload()
         {
             ClassModule cm = new ClassModule();
             byte[] ok = Frame(cm, 22, 1, 2, 3, 4, 5);
@@ -30,6 +30,10 @@ namespace appRTU_LorleTec.Tests
             byte[] badCrc = (byte[])ok.Clone();
             badCrc[8] ^= 0x55;
             Assert.NotEqual(1, cm.VerificaPacote(badCrc, 210, badCrc.Length));
+
+            byte[] badLength = (byte[])ok.Clone();
+            badLength[2] = 6;
+            Assert.NotEqual(1, cm.VerificaPacote(badLength, 210, badLength.Length));
 
             byte[] empty = Frame(cm, 22);
             Assert.Equal(0, cm.VerificaPacote(empty, 210, empty.Length));

@@ -1,0 +1,15 @@
+#!/usr/bin/env bash
+# Builds the tests, starts the RTU stand-in (stubs/rtu-device.sh; root, for /dev/ttyUSB9), runs
+# the tests under Xvfb with the pty shim and stops the stand-in. Exits with the runner's code.
+# The runner gets a HOME of its own, so the registry Mono keeps there starts empty, and ALSA's
+# null device: with no sound card, Mono's SoundPlayer spins a thread per sound.
+set -euo pipefail
+cd "$(dirname "$0")/.."
+dotnet build tests -nologo -v q
+home=$(mktemp -d)
+printf 'pcm.!default { type null }\n' > "$home/asound.conf"
+stubs/rtu-device.sh
+trap 'stubs/rtu-device.sh stop; rm -rf "$home"' EXIT
+xvfb-run -a env HOME="$home" ALSA_CONFIG_PATH="$home/asound.conf" LD_PRELOAD="$PWD/stubs/ptyshim.so" \
+  SystemRoot=/ MONO_IOMAP=all LANG=pt_BR.UTF-8 \
+  mono tests/bin/Debug/net48/xunit.console.exe tests/bin/Debug/net48/appRTU_LorleTec.Tests.dll -xml tests/bin/results.xml "$@"
