@@ -219,7 +219,7 @@ namespace appRTU_LorleTec.Forms
             string strDateNow = DateTime.Now.ToString();
         
             int iProcessedFile = 0;
-            string sRootTargetX = @"C:\Electron\RTU\";
+            string sRootTargetX = cm.readRegistry("Path") + @"\RTU\";
 
             txtListaInformacoes.Text = "";
 
@@ -227,10 +227,12 @@ namespace appRTU_LorleTec.Forms
             // only after a scan finds at least one file.
             foreach ( string sFile in fileArray)
             {
-                string[] sFilePath = sFile.Split('\\');
+                string[] sFilePath = sFile.Split('\\', '/');
+                sFilePath = sFilePath.Skip(sFilePath.Length - 5).ToArray();
 
-                // The target mirrors the first three folders under the fixed root. For the example
-                // above, that is C:\Electron\RTU\N0123456\DATA\AI.
+                // The path is cut to its last five parts, as a card root gives them (E:\N0123456\
+                // DATA\AI\LT...). The target mirrors the first three folders under <Path>\RTU, the
+                // folder FormGraphicsSetup reads: C:\Electron\RTU\N0123456\DATA\AI by default.
                 if(!Directory.Exists(sRootTargetX + sFilePath[1] + "\\" + sFilePath[2] + "\\" + sFilePath[3]))
                     makeThePathTarget(sRootTargetX + sFilePath[1] + "\\" + sFilePath[2] + "\\" + sFilePath[3] );
 
@@ -338,7 +340,8 @@ namespace appRTU_LorleTec.Forms
                 int iCount = 0;
                 foreach (string sFile in fileArray)
                 {
-                    string[] sFilePath = sFile.Split('\\');
+                    string[] sFilePath = sFile.Split('\\', '/');
+                    sFilePath = sFilePath.Skip(sFilePath.Length - 5).ToArray();
                     if ( sFilePath.Contains("DATA") )
                     {
                         //15-09-22 => não fazer cópias de DATA da pasta NToDo que contenha DO, AO e DI.
@@ -381,7 +384,7 @@ namespace appRTU_LorleTec.Forms
             // The last folder name must be "N" followed by an integer. For example, "N0123456" has
             // length 8, and Substring(1, 7) parses. A bare "N" gives an empty string, so TryParse
             // fails and the error message is shown.
-            string[] strWords = folderBrowserDialog.SelectedPath.ToString().Split('\\');
+            string[] strWords = folderBrowserDialog.SelectedPath.ToString().Split('\\', '/');
 
             int itemsQty = strWords[strWords.Length-1].Length;
             bool b1 = strWords[strWords.Length - 1].StartsWith("N", StringComparison.Ordinal);
@@ -390,14 +393,14 @@ namespace appRTU_LorleTec.Forms
             if(dr == DialogResult.OK && b1 && out3)
             {
                 string sDrive = folderBrowserDialog.SelectedPath.ToString();
-                // GrphData is created under the registry PathRTU folder. The call changes the
+                // GrphData is created under the registry Path folder. The call changes the
                 // process's current directory, and that change persists after this method.
-                if ( !Directory.Exists(cm.readRegistry("PathRTU") + @"\GrphData"))
+                if ( !Directory.Exists(cm.readRegistry("Path") + @"\GrphData"))
                 {
-                    System.IO.Directory.SetCurrentDirectory(cm.readRegistry("PathRTU"));
+                    System.IO.Directory.SetCurrentDirectory(cm.readRegistry("Path"));
                     System.IO.Directory.CreateDirectory("GrphData");
                 }
-                string strRTU = cm.readRegistry("PathRTU") + "\\GrphData";
+                string strRTU = cm.readRegistry("Path") + "\\GrphData";
                 
                 // A folder already in the list is not added again, but the scan below still runs.
                 if ( lstDrivesFixedRemovable.IndexOf(sDrive) == -1 && strWords[strWords.Length-1].Substring(0,1) == "N")
