@@ -69,16 +69,18 @@ namespace appRTU_LorleTec.Forms {
         }
 
         private void makeFilesList() {
-            string str1 = "C:\\Electron\\RTU\\";
+            // FormSearchForData copies the cards' AI logs under the registry Path (C:\Electron by
+            // default), so they are read from there.
+            string str1 = cm.readRegistry("Path") + "\\RTU\\";
             // The serial number is zero-padded to seven digits, e.g. 42 -> "N0000042".
             string str2 = "N" + this.iNumeroSerie.ToString().PadLeft(7, '0');
             this.sRootSource = str1 + str2 + "\\DATA\\AI\\";
             this.fileArray = Directory.GetFiles(this.sRootSource, "*.RTU", SearchOption.AllDirectories);
             foreach (string str3 in this.fileArray) {
-                foreach (string str4 in str3.Split('\\', '.')) {
-                    // Only the first path segment or file-name part starting with "LT" (any case)
-                    // is kept, so each entry looks like "LT" + two-digit year + month + day, e.g.
-                    // "LT250510". A segment shorter than two characters makes Substring throw.
+                foreach (string str4 in Path.GetFileName(str3).Split('.')) {
+                    // Only the file-name part starting with "LT" (any case) is kept, so each entry
+                    // looks like "LT" + two-digit year + month + day, e.g. "LT250510". A part
+                    // shorter than two characters makes Substring throw.
                     if (str4.Substring(0, 2).ToUpper() == "LT") {
                         this.lstFiles.Add(str4);
                         break;
@@ -163,11 +165,11 @@ namespace appRTU_LorleTec.Forms {
             formChart.Text = "RTU LorleTec - " + this.mTR("GraficoTemporalXVariacaoDasGrandesas");
             formChart.FormBorderStyle = FormBorderStyle.Sizable;
             // The year combo holds 2000 + the two-digit file year, so subtracting 2000 rebuilds
-            // the file name, e.g. 2025 -> "25" -> "Lt250510.RTU".
+            // the file name, e.g. 2025 -> "25" -> "LT250510.RTU".
             string str1 = (Convert.ToInt32(this.cmbChartYear.SelectedItem) - 2000).ToString().PadLeft(2, '0');
             string str2 = this.cmbChartMonth.SelectedItem.ToString().PadLeft(2, '0');
             string str3 = this.cmbChartDay.SelectedItem.ToString().PadLeft(2, '0');
-            string str4 = "Lt" + str1 + str2 + str3 + ".RTU";
+            string str4 = "LT" + str1 + str2 + str3 + ".RTU";
             // The file is looked up directly under the root, although the list was built from all
             // subdirectories. A day found only in a subfolder will fail here.
             string path = this.sRootSource + str4;
