@@ -8,8 +8,11 @@ cd "$(dirname "$0")/.."
 dotnet build tests -nologo -v q
 home=$(mktemp -d)
 printf 'pcm.!default { type null }\n' > "$home/asound.conf"
-stubs/rtu-device.sh
+# One run at a time on this machine: the stand-in's /dev/ttyUSB9 and pid files are shared.
+exec 9>/tmp/rtu-device.lock
+flock 9
+stubs/rtu-device.sh 9>&-
 trap 'stubs/rtu-device.sh stop; rm -rf "$home"' EXIT
-xvfb-run -a env HOME="$home" ALSA_CONFIG_PATH="$home/asound.conf" LD_PRELOAD="$PWD/stubs/ptyshim.so" \
+xvfb-run -a 9>&- env HOME="$home" ALSA_CONFIG_PATH="$home/asound.conf" LD_PRELOAD="$PWD/stubs/ptyshim.so" \
   SystemRoot=/ MONO_IOMAP=all LANG=pt_BR.UTF-8 \
   mono tests/bin/Debug/net48/xunit.console.exe tests/bin/Debug/net48/appRTU_LorleTec.Tests.dll -xml tests/bin/results.xml "$@"
