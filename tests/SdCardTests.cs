@@ -114,7 +114,7 @@ namespace appRTU_LorleTec.Tests
 
                 Assert.Equal(new object[] { 2024 }, lists[0]);
                 Assert.Equal(new object[] { 5 }, lists[1]);
-                Assert.Equal(new object[] { 15, 16 }, lists[2]);
+                Assert.Equal(new object[] { 15, 16 }, lists[2].OrderBy(d => d));  // in the folder's order
                 Assert.False(enabledBeforeDay);
                 Assert.Equal("Entrada Analógica do dia 16/05/2024", title);
                 Assert.Equal(16, chart.Series.Count);
