@@ -79,8 +79,7 @@ namespace appRTU_LorleTec.Tests
         {
             FormRTU_IoT form = IoT.Open();
             Thread thread = IoT.Get<Thread>(form, "Background_Thread");
-            IoT.Get<ToolStripMenuItem>(form, "miFechar").PerformClick();
-            Application.DoEvents();
+            IoT.Answering(IoT.Get<ToolStripMenuItem>(form, "miFechar").PerformClick);
             Assert.True(form.IsDisposed);
             Assert.True(thread.Join(10000), "the background thread still runs");
             IoT.Close(form);
@@ -90,17 +89,43 @@ namespace appRTU_LorleTec.Tests
     // FormRTU_IoT as src/RTU_IoT's Program starts it, with its private members reached by name.
     internal static class IoT
     {
-        // Shown and left to the port scan its start asks for. The scan runs on the background
-        // thread once a port is listed (dtSP); a timer answers the dialogs it opens as a user
-        // would: a message box (a port that cannot be opened) is closed, the port choice
-        // (FormSerialPort, when a unit answers) cancelled. The scan is over when its request
-        // (_Update) was taken and the manual probe (SPAutomatic 0, the default) is not running, or
-        // when no port is listed.
+        // Shown and left to the port scan its start asks for, which runs on the background thread
+        // once a port is listed (dtSP). It is over when its request (_Update) was taken and the
+        // manual probe (SPAutomatic 0, the default) is not running, or when no port is listed.
         public static FormRTU_IoT Open()
         {
             directory = directory ?? Environment.CurrentDirectory;
             FormRTU_IoT form = new FormRTU_IoT();
             form.Show();
+            Answering(() =>
+            {
+                DateTime end = DateTime.Now.AddSeconds(30);
+                for (int quiet = 0; quiet < 10 && DateTime.Now < end; Thread.Sleep(50))
+                {
+                    Application.DoEvents();
+                    bool busy = Get<bool>(form, "_Update") ? Get<DataTable>(form, "dtSP").Rows.Count > 0 : Get<bool>(form, "isCheckTheSerialPorts_Manual");
+                    quiet = busy ? 0 : quiet + 1;
+                }
+            });
+            return form;
+        }
+
+        // Closed as the user closes it (FormClosing stops the background thread). The error log of
+        // a port that could not be opened (ClassModule.Make_Exception_Log_Save) walks the current
+        // directory into "C:\Electron\..." folders; the runner's is put back.
+        public static void Close(FormRTU_IoT form)
+        {
+            if (!form.IsDisposed) Answering(form.Close);
+            Environment.CurrentDirectory = directory;
+        }
+
+        private static string directory;
+
+        // Runs job while a timer answers the dialogs a port scan opens, as a user would: a message
+        // box (a port that cannot be opened) is closed, the port choice (FormSerialPort, when a
+        // unit answers) cancelled.
+        public static void Answering(Action job)
+        {
             var answered = new List<Form>();
             using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
             {
@@ -114,27 +139,9 @@ namespace appRTU_LorleTec.Tests
                     }
                 };
                 timer.Start();
-                DateTime end = DateTime.Now.AddSeconds(30);
-                for (int quiet = 0; quiet < 10 && DateTime.Now < end; Thread.Sleep(50))
-                {
-                    Application.DoEvents();
-                    bool busy = Get<bool>(form, "_Update") ? Get<DataTable>(form, "dtSP").Rows.Count > 0 : Get<bool>(form, "isCheckTheSerialPorts_Manual");
-                    quiet = busy ? 0 : quiet + 1;
-                }
+                job();
             }
-            return form;
         }
-
-        // Closed as the user closes it (FormClosing stops the background thread). The error log of
-        // a port that could not be opened (ClassModule.Make_Exception_Log_Save) walks the current
-        // directory into "C:\Electron\..." folders; the runner's is put back.
-        public static void Close(FormRTU_IoT form)
-        {
-            if (!form.IsDisposed) form.Close();
-            Environment.CurrentDirectory = directory;
-        }
-
-        private static string directory;
 
         public static T Get<T>(object form, string name) =>
             (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);

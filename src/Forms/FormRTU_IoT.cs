@@ -31,9 +31,11 @@ namespace appRTU_LorleTec.Forms
             myTimer.Stop();
             // The loop ends at its next pass (an abort can surface in it as another exception,
             // which its async void rethrows on the thread pool); until then its SafeInvoke calls
-            // need this thread's messages.
+            // need this thread's messages. A pass held longer (a message box of its own) is
+            // aborted.
             _KeepRunning = false;
-            while (!Background_Thread.Join(10)) Application.DoEvents();
+            for (DateTime end = DateTime.Now.AddSeconds(10); !Background_Thread.Join(10) && DateTime.Now < end;) Application.DoEvents();
+            if (Background_Thread.IsAlive) Background_Thread.Abort();
         }
 
         
