@@ -5,10 +5,12 @@
 // = '...'; any other class or query gives an empty result.
 // Win32_SerialPort's DeviceID is the device itself (/dev/ttyS0), which Mono can open.
 // Win32_PnPEntity's Name keeps Windows' "<description> (COMn)" shape, because the callers build
-// the port as "COM" plus the digits of that name: /dev/ttyS0 = COM1, /dev/ttyS1 = COM2, ..., and
-// ttyACM/ttyUSB from COM3 up after them, so what the callers get is a Windows-style name, not a
-// device path. Description is "USB Serial Device" for ttyUSB/ttyACM and "Communications Port"
-// for the others, as on Windows; DeviceID holds the device path.
+// the port as "COM" plus the digits of that name. The numbers are predictable: /dev/ttySn is
+// COM(n+1), as Linux numbers them, /dev/ttyUSBn is COMn and /dev/ttyACMn COM(n+10) (so the RTU
+// stand-in's /dev/ttyUSB9 is COM9). Mono opens "COMn" as a file of that name in the working
+// directory, so stubs/rtu-device.sh links COM9 there (the repository root) to /dev/ttyUSB9.
+// Description is "USB Serial Device" for ttyUSB/ttyACM and "Communications Port" for the others,
+// as on Windows; DeviceID holds the device path.
 using System.Collections;
 using System.Collections.Generic;
 using System.IO.Ports;
@@ -62,19 +64,13 @@ namespace System.Management
             if (!wmiClass.Equals("Win32_PnPEntity", StringComparison.OrdinalIgnoreCase) && !wmiClass.Equals("Win32_SerialPort", StringComparison.OrdinalIgnoreCase))
                 return new List<ManagementObject>();
 
-            // /dev/ttySn is COM(n+1), as Linux numbers them; the others (ttyACM, ttyUSB) follow from
-            // COM3 up, after the last ttyS, as Windows gives plugged-in adapters numbers after the
-            // built-in COM1 and COM2.
             Func<string, int> number = p => int.TryParse(Regex.Match(p, @"\d+$").Value, out int n) ? n : 0;
-            var ports = SerialPort.GetPortNames().Distinct().ToList();
-            var builtIn = ports.Where(p => Regex.IsMatch(p, @"ttyS\d+$")).OrderBy(number).ToList();
-            var others = ports.Except(builtIn).OrderBy(p => Regex.Replace(p, @"\d+$", "")).ThenBy(number).ToList();
-            int next = Math.Max(3, builtIn.Select(p => number(p) + 2).DefaultIfEmpty(0).Max());
             var list = new List<ManagementObject>();
-            foreach (string device in builtIn.Concat(others))
+            foreach (string device in SerialPort.GetPortNames().Distinct().OrderBy(p => p))
             {
-                string description = Regex.IsMatch(device, "tty(USB|ACM)") ? "USB Serial Device" : "Communications Port";
-                string name = description + " (COM" + (builtIn.Contains(device) ? number(device) + 1 : next++) + ")";
+                bool usb = Regex.IsMatch(device, "tty(USB|ACM)");
+                string description = usb ? "USB Serial Device" : "Communications Port";
+                string name = description + " (COM" + (number(device) + (device.Contains("ttyACM") ? 10 : usb ? 0 : 1)) + ")";
                 list.Add(new ManagementObject(new Dictionary<string, object> { ["Name"] = name, ["Description"] = description, ["DeviceID"] = device }));
             }
             return list;

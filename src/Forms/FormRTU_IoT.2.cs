@@ -589,6 +589,7 @@ namespace appRTU_LorleTec.Forms
 
                 // When comm is complete.
                 bDataLoaded = true;
+                MakeTheEditedTables_RX();
                 MakeDatagridViewClone();
 
                 // The network password and packet 204 are read only from version 4.00 on and only

@@ -255,6 +255,44 @@ namespace appRTU_LorleTec.Forms
             return sLogin.PadRight(40 + iLogin, '\0').Substring(0, 40 + iLogin).Select(c => ((int)c).ToString()).ToList();
         }
 
+        /// <summary>
+        /// Fills the tables the slot pages edit from the raw RX tables, the inverse of what
+        /// ColherDados_RTU sends from them: per slot and input (IT 1-8) of each module present,
+        /// dtDI ED and AL from bit IT-1 of the slot's dtDI_ENB and dtDI_LGC value and NO from its
+        /// counter (dtDI_NOP, slots 1-3); dtDO one row per DO_ENB byte (OT = its place + 1) and
+        /// bit (IT), EO the bit, EI the input's ED; dtAI CV the type in dtAI_ENB (0 off, 1 mA,
+        /// 2 Vdc), VL the conversion (dtAI_CVT / 1000), TM the log minutes; dtRTD ED from bit
+        /// IT-1 of the first dtRTD_ENB value of the slot and VL from the next ones ((v - 1000) / 10).
+        /// </summary>
+        private void MakeTheEditedTables_RX()
+        {
+            foreach (string sTable in new[] { "dtDI", "dtDO", "dtAI", "dtRTD" }) ds.Tables[sTable].Rows.Clear();
+            foreach (KeyValuePair<int, int> kvp in dicSlots_ADIO)
+                for (int iIT = 1, iSL = kvp.Key; iIT <= 8; iIT++)
+                {
+                    int iID = (iSL - 1) * 8 + iIT - 1;
+                    if (kvp.Value == 3)
+                        ds.Tables["dtDI"].Rows.Add(iID, iSL, iIT, GetTheValue_RX("dtDI_ENB", "SL = " + iSL, 0, 0) >> (iIT - 1) & 1, GetTheValue_RX("dtDI_LGC", "SL = " + iSL, 0, 0) >> (iIT - 1) & 1,
+                                                   "DI " + iIT, GetTheValue_RX("dtDI_NOP", "SL = " + iSL, iIT - 1, 0));
+                    if (kvp.Value == 2)
+                    {
+                        long lCV = GetTheValue_RX("dtAI_ENB", "SL = " + iSL, iIT - 1, 0);
+                        ds.Tables["dtAI"].Rows.Add(iID, iSL, iIT, lCV, lCV == 2 ? mTR("Tensao") + " (Vdc)" : lCV == 1 ? mTR("Corrente") + " (mA)" : "",
+                                                   GetTheValue_RX("dtAI_CVT", "SL = " + iSL, iIT - 1, 0) / 1000M, lCV == 2 ? "Vdc" : lCV == 1 ? "mA" : "", GetTheValue_RX("dtAI_LOG", "", 1, 0), "");
+                    }
+                    if (kvp.Value == 7)
+                        ds.Tables["dtRTD"].Rows.Add(iID, iSL, iIT, GetTheValue_RX("dtRTD_ENB", "SL = " + iSL, 0, 0) >> (iIT - 1) & 1,
+                                                    (GetTheValue_RX("dtRTD_ENB", "SL = " + iSL, iIT, 1000) - 1000) / 10M, "°C");
+                }
+            foreach (DataRow dr in ds.Tables["dtDO_ENB"].Rows)
+                for (int iIT = 1; iIT <= 8; iIT++)
+                {
+                    DataRow drDI = ds.Tables["dtDI"].Rows.Find(new object[] { dr["DI"], iIT });
+                    if (ds.Tables["dtDO"].Rows.Find(new object[] { dr["DO"], (int)dr["ID"] + 1, dr["DI"], iIT }) == null)
+                        ds.Tables["dtDO"].Rows.Add(ds.Tables["dtDO"].Rows.Count, dr["DO"], (int)dr["ID"] + 1, Convert.ToInt64(dr["VL"]) >> (iIT - 1) & 1, dr["DI"], iIT, drDI == null ? 0 : drDI["ED"], 0);
+                }
+        }
+
         //▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄ Clones ▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀
 
         /// <summary>

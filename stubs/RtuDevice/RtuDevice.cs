@@ -7,6 +7,15 @@
 // Reply    [210, cmd, N, payload x N, CRC, 128]   one frame per request, sent at once
 // CRC      CRC-8/MAXIM (reflected polynomial 0x8C, initial 0) over every byte before it,
 //          the same as ClassModule.CalcCRC.
+//
+// Two units, chosen by the second argument (stubs/rtu-device.sh [iot]):
+//  - default, FormRTU2's: software 3.01, slots DI, DO, AI; RX 22 has 5 bytes (FormRTU2's part 12).
+//  - "iot", FormRTU_IoT's: software 4.04 (the window reads RX 60, 61, 200, 202, 204 from 4.00 and
+//    80 from 4.04, dtFV_RX), slots DI, DO, AI, RTD; RX 22 has 10 bytes (SRL1 and SRL3, dtPackages).
+//    RX 61 and 80 are kept per slot: the request's position byte is the slot.
+// The password is 3341 = 0x0D0D: equal high and low bytes, because VerificaPacote (FormRTU2)
+// reads the discovery's bytes 29-30 big-endian and VerificaPacoteEQuemQueEh (FormRTU_IoT)
+// little-endian, and one device must give both the same value.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -31,7 +40,38 @@ static class RtuDevice
         [29] = new byte[64],                    // part 19: analog input type indexes (0 = disabled)
     };
 
-    static int password = 1234;
+    static bool iot;
+
+    // The IoT unit's RX 60, 61 (per AI slot), 80 (per RTD slot), 200, 202, 204 and its RX 22.
+    // TX 50, 201, 203, 205 replace RX 60, 200, 202, 204 as sent; TX 51 and 70 end with their slot
+    // (2 bytes) and replace RX 61 / 80 of that slot with what comes before it.
+    static readonly Dictionary<int, int> pairs = new Dictionary<int, int> { [50] = 60, [51] = 61, [70] = 80, [201] = 200, [203] = 202, [205] = 204 };
+    static readonly Dictionary<int, byte[]> perSlot = new Dictionary<int, byte[]>();    // key cmd * 100 + slot
+
+    static void MakeIoT()
+    {
+        iot = true;
+        rx[22] = new byte[] { 1, 0, 0, 0, 0, 2, 1, 2, 0, 0 };  // SRL1: address 1, DNP; SRL3: address 2, Modbus RTU, speed index 2
+        for (int i = 16; i < 24; i++) rx[29][i] = 1;           // AI slot 3: 8 inputs of type 1 (the AI_ENB block of slot 3)
+        rx[60] = new byte[] { 3, 15 };                          // conversion and log on, log every 15 minutes
+        var cvt = new byte[20];                                 // AI slot 3 conversions 1.000 .. 8.000 (x1000, 2 bytes LE)
+        for (int i = 0; i < 8; i++) BitConverter.GetBytes((short)(1000 * (i + 1))).CopyTo(cvt, 2 * i);
+        perSlot[61 * 100 + 3] = cvt;
+        var rtd = new byte[20];                                 // RTD slot 4: inputs 1-3 on, offsets 0.5, 1.0, -1.5 (x10 + 1000)
+        rtd[0] = 7;
+        new short[] { 1005, 1010, 985 }.Select((v, i) => { BitConverter.GetBytes(v).CopyTo(rtd, 2 + 2 * i); return 0; }).ToList();
+        perSlot[80 * 100 + 4] = rtd;
+        var login = new byte[81];                               // SSID in 0-39, password in 40-80, 0-filled
+        System.Text.Encoding.ASCII.GetBytes("RTU-WiFi").CopyTo(login, 0);
+        System.Text.Encoding.ASCII.GetBytes("segredo12").CopyTo(login, 40);
+        rx[200] = login;
+        rx[202] = new byte[] { Equipment, 0xF6, 0x01, 192, 168, 0, 50, 255, 255, 255, 0, 192, 168, 0, 1 };  // port 502
+        var latLng = new List<byte>();                          // floats most significant byte first
+        foreach (float f in new[] { -23.5505f, -46.6333f }) latLng.AddRange(BitConverter.GetBytes(f).Reverse());
+        rx[204] = latLng.ToArray();
+    }
+
+    static int password = 0x0D0D;
     static string clock = "not set";
 
     static byte[] Part1() { var b = new byte[32]; for (int i = 16; i < 24; i++) b[i] = 5; return b; }
@@ -77,9 +117,11 @@ static class RtuDevice
         p[8] = 0x01; p[9] = 0x00;               // [11-12] hardware 1.00 (hex digits)
         p[10] = 0x02; p[11] = 0x10;             // [13-14] firmware 2.10 (the clock sender needs it listed)
         p[12] = 1; p[13] = 0; p[14] = 0;        // [15-17] product code A, B, C
-        p[15] = 3; p[16] = 6; p[17] = 2;        // [18-25] slots 1-8: DI, DO, AI, then empty
-        p[24] = 0x03; p[25] = 0x01;             // [27-28] software 3.01 (so RX 29 is read too)
-        p[26] = (byte)(password >> 8);          // [29-30] stored password, big-endian
+        p[15] = 3; p[16] = 6; p[17] = 2;        // [18-25] slots 1-8: DI, DO, AI, (IoT: RTD,) then empty
+        if (iot) p[18] = 7;
+        p[24] = (byte)(iot ? 0x04 : 0x03);      // [27-28] software 3.01 (so RX 29 is read too), IoT 4.04
+        p[25] = (byte)(iot ? 0x04 : 0x01);
+        p[26] = (byte)(password >> 8);          // [29-30] stored password, big-endian (see the top)
         p[27] = (byte)password;
         return Frame(0, p);
     }
@@ -89,6 +131,26 @@ static class RtuDevice
         int paired = cmd == 1 ? 2 : cmd + 10;
         if (cmd == 0) { what = "identify"; return Identify(); }
         if (rx.ContainsKey(cmd)) { what = "RX"; return Frame(cmd, rx[cmd]); }
+        if (iot && (cmd == 61 || cmd == 80) && data.Length == 1)
+        {
+            what = $"RX slot {data[0]}";
+            return Frame(cmd, perSlot.TryGetValue(cmd * 100 + data[0], out byte[] v) ? v : new byte[20]);
+        }
+        if (iot && pairs.ContainsKey(cmd) && (cmd == 51 || cmd == 70) && data.Length >= 2)
+        {
+            int slot = data[data.Length - 2];
+            byte[] v = new byte[20];
+            Array.Copy(data, v, Math.Min(20, data.Length - 2));
+            perSlot[pairs[cmd] * 100 + slot] = v;
+            what = $"TX stored for RX {pairs[cmd]} slot {slot}";
+            return Frame(cmd, Equipment);
+        }
+        if (iot && pairs.ContainsKey(cmd) && rx.ContainsKey(pairs[cmd]))
+        {
+            what = $"TX stored for RX {pairs[cmd]}" + (data.Length != rx[pairs[cmd]].Length ? $" (now {data.Length} bytes, was {rx[pairs[cmd]].Length})" : "");
+            rx[pairs[cmd]] = data;
+            return Frame(cmd, Equipment);
+        }
         if ((cmd == 1 || (cmd >= 11 && cmd <= 19)) && rx.ContainsKey(paired))
         {
             what = $"TX stored for RX {paired}" + (data.Length != rx[paired].Length ? $" (now {data.Length} bytes, was {rx[paired].Length})" : "");
@@ -121,10 +183,11 @@ static class RtuDevice
 
     static int Main(string[] args)
     {
-        if (args.Length != 1) { Console.Error.WriteLine("usage: mono RtuDevice.exe <device end of the pty pair>"); return 2; }
+        if (args.Length < 1 || args.Length > 2 || args.Length == 2 && args[1] != "iot") { Console.Error.WriteLine("usage: mono RtuDevice.exe <device end of the pty pair> [iot]"); return 2; }
+        if (args.Length == 2) MakeIoT();
         using (var port = new FileStream(args[0], FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1))
         {
-            Console.Error.WriteLine($"RtuDevice: equipment {Equipment} on {args[0]}");
+            Console.Error.WriteLine($"RtuDevice: equipment {Equipment}{(iot ? " (IoT unit)" : "")} on {args[0]}");
             var buf = new List<byte>();
             var chunk = new byte[512];
             int skipped = 0;
