@@ -414,10 +414,8 @@ namespace appRTU_LorleTec.Forms
                 int iCursor = 0; // Contador de Itens no Cursor.
 
                 // Se a pasta não existir cria.
-                if (!Directory.Exists(cm.readRegistry("Path") + "\\RTU_LorleTec"))
-                {
-                    Directory.CreateDirectory(cm.readRegistry("Path") + "\\RTU_LorleTec");
-                }
+                // Made under the name the file opens below use: Mono's MONO_IOMAP turns '\' into '/' there only.
+                Directory.CreateDirectory((cm.readRegistry("Path") + "\\RTU_LorleTec").Replace('\\', Path.DirectorySeparatorChar));
 
                 // Criando o arquivo txt.
                 string filePath = cm.readRegistry("Path") + "\\RTU_LorleTec\\RTU_dtRXView.txt";
