@@ -14,7 +14,9 @@ HOST=/dev/ttyUSB9 COM=COM9 DEV=/tmp/rtu-device RUN=/tmp/rtu-device.run LOG=/tmp/
 
 if [ "$1" = stop ]; then
   for p in device socat; do
-    [ -f "$RUN.$p.pid" ] && kill "$(cat "$RUN.$p.pid")" 2>/dev/null && echo "stopped $p ($(cat "$RUN.$p.pid"))"
+    # Waited for: socat removes its links as it ends, which would take a new start's away.
+    [ -f "$RUN.$p.pid" ] && pid=$(cat "$RUN.$p.pid") && kill "$pid" 2>/dev/null && echo "stopped $p ($pid)" &&
+      for i in $(seq 50); do kill -0 "$pid" 2>/dev/null || break; sleep 0.1; done
     rm -f "$RUN.$p.pid"
   done
   rm -f $COM
@@ -25,7 +27,7 @@ if [ ! -f stubs/ptyshim.so ]; then
   gcc -shared -fPIC -o stubs/ptyshim.so stubs/ptyshim.c -ldl && echo "built stubs/ptyshim.so"
 fi
 EXE=stubs/RtuDevice/bin/Debug/net48/RtuDevice.exe
-if [ ! -f $EXE ]; then
+if [ ! -f $EXE ] || [ stubs/RtuDevice/RtuDevice.cs -nt $EXE ]; then
   dotnet build stubs/RtuDevice -nologo -v q >/dev/null && echo "built $EXE"
 fi
 

@@ -121,27 +121,59 @@ namespace appRTU_LorleTec.Tests
 
         private static string directory;
 
-        // Runs job while a timer answers the dialogs a port scan opens, as a user would: a message
-        // box (a port that cannot be opened) is closed, the port choice (FormSerialPort, when a
-        // unit answers) cancelled.
-        public static void Answering(Action job)
+        // Opened as its start does and left to its port watcher until it has identified the unit
+        // (stubs/rtu-device.sh iot: IoTUnit) and received its configuration (bDataLoaded), with no
+        // message but the RX's success. In manual mode (SPAutomatic 0, the first run's) the unit is
+        // chosen in the port dialog as a user would (Choose). It runs in the repository root, as its
+        // README start does: the port COM9 is the file of that name there (a link to the stand-in's
+        // pty).
+        public static FormRTU_IoT Identified() => Identified(null, Choose);
+
+        // The same for a window already open (form), or a new one when null, with the port dialog
+        // passed to answer.
+        public static FormRTU_IoT Identified(FormRTU_IoT form, Action<Form> answer)
         {
-            var answered = new List<Form>();
-            using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
+            directory = directory ?? Environment.CurrentDirectory;
+            Environment.CurrentDirectory = IoTUnit.Root;
+            Assert.Equal(new[] { ClassLanguages.RetornaMensagem("TransmissaoSucessoRecebida") }, Answering(() =>
             {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !answered.Contains(f)).ToList())
-                    {
-                        answered.Add(dialog);
-                        Button cancel = dialog.Controls.Find("btnCancelar", true).FirstOrDefault() as Button;
-                        dialog.BeginInvoke(cancel != null ? (Action)cancel.PerformClick : dialog.Close);
-                    }
-                };
-                timer.Start();
-                job();
-            }
+                if (form == null) (form = new FormRTU_IoT()).Show();
+                for (DateTime end = DateTime.Now.AddSeconds(90); !Get<bool>(form, "bDataLoaded") && DateTime.Now < end; Thread.Sleep(20))
+                    Application.DoEvents();
+            }, answer));
+            Assert.True(Get<bool>(form, "bDataLoaded"), "the unit was not identified and read");
+            return form;
         }
+
+        // The port dialog (FormSerialPort) answered as a user does: once it is shown and lists a
+        // unit (equipment 152 or 153), that row is entered and OK pressed. before sees the row first.
+        public static void Choose(Form dialog) => Choose(dialog, null);
+
+        public static void Choose(Form dialog, Action<DataGridViewRow> before)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                DataGridView grid = Rtu2.Find<DataGridView>(dialog, "dgvSerialPort");
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => r.Cells["equipment"].Value is int i && (i == 152 || i == 153));
+                if (!dialog.Visible || row == null) return;
+                timer.Dispose();
+                before?.Invoke(row);
+                grid.CurrentCell = row.Cells["name"];
+                Rtu2.Find<Button>(dialog, "btnOK").PerformClick();
+            };
+            timer.Start();
+        }
+
+        // Runs job while a timer answers the dialogs a port scan opens, as a user would: a message
+        // box (a port that cannot be opened) is closed and its text returned, any other dialog is
+        // passed to answer, by default cancelled (FormSerialPort's btnCancelar).
+        public static List<string> Answering(Action job, Action<Form> answer = null) =>
+            Rtu2.Answering(job, answer ?? (dialog =>
+            {
+                Button cancel = dialog.Controls.Find("btnCancelar", true).FirstOrDefault() as Button;
+                if (cancel != null) cancel.PerformClick(); else dialog.Close();
+            }));
 
         public static T Get<T>(object form, string name) =>
             (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);

@@ -260,7 +260,7 @@ namespace appRTU_LorleTec.Forms
         /// ColherDados_RTU sends from them: per slot and input (IT 1-8) of each module present,
         /// dtDI ED and AL from bit IT-1 of the slot's dtDI_ENB and dtDI_LGC value and NO from its
         /// counter (dtDI_NOP, slots 1-3); dtDO one row per DO_ENB byte (OT = its place + 1) and
-        /// bit (IT), EO the bit, EI the input's ED; dtAI CV the type in dtAI_ENB (0 off, 1 mA,
+        /// bit (IT), EO the bit, EI the input's ED, IS the input slot's module (dtIS); dtAI CV the type in dtAI_ENB (0 off, 1 mA,
         /// 2 Vdc), VL the conversion (dtAI_CVT / 1000), TM the log minutes; dtRTD ED from bit
         /// IT-1 of the first dtRTD_ENB value of the slot and VL from the next ones ((v - 1000) / 10).
         /// </summary>
@@ -289,7 +289,7 @@ namespace appRTU_LorleTec.Forms
                 {
                     DataRow drDI = ds.Tables["dtDI"].Rows.Find(new object[] { dr["DI"], iIT });
                     if (ds.Tables["dtDO"].Rows.Find(new object[] { dr["DO"], (int)dr["ID"] + 1, dr["DI"], iIT }) == null)
-                        ds.Tables["dtDO"].Rows.Add(ds.Tables["dtDO"].Rows.Count, dr["DO"], (int)dr["ID"] + 1, Convert.ToInt64(dr["VL"]) >> (iIT - 1) & 1, dr["DI"], iIT, drDI == null ? 0 : drDI["ED"], 0);
+                        ds.Tables["dtDO"].Rows.Add(ds.Tables["dtDO"].Rows.Count, dr["DO"], (int)dr["ID"] + 1, Convert.ToInt64(dr["VL"]) >> (iIT - 1) & 1, dr["DI"], iIT, drDI == null ? 0 : drDI["ED"], dicSlots_ADIO[(int)dr["DI"]]);
                 }
         }
 

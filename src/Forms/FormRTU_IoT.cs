@@ -1000,7 +1000,7 @@ namespace appRTU_LorleTec.Forms
                 }
                 else
                 {
-                    iModoExecucao = 1;
+                    pnlID.Visible = true; iModoExecucao = 1;
                     if (bSimulation)
                     {
                         dCalibragem = (DateTime)dtID.Rows[0]["DC"];

@@ -52,6 +52,8 @@ static class RtuDevice
     {
         iot = true;
         rx[22] = new byte[] { 1, 0, 0, 0, 0, 2, 1, 2, 0, 0 };  // SRL1: address 1, DNP; SRL3: address 2, Modbus RTU, speed index 2
+        rx[2][0] = 0x0F;                                        // DI slot 1: inputs 1-4 on (the DI_ENB byte of slot 1)
+        rx[27][0] = 0x03;                                       // DO slot 2, output 1: driven by DI slot 1 inputs 1 and 2
         for (int i = 16; i < 24; i++) rx[29][i] = 1;           // AI slot 3: 8 inputs of type 1 (the AI_ENB block of slot 3)
         rx[60] = new byte[] { 3, 15 };                          // conversion and log on, log every 15 minutes
         var cvt = new byte[20];                                 // AI slot 3 conversions 1.000 .. 8.000 (x1000, 2 bytes LE)
