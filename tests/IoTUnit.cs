@@ -21,7 +21,8 @@ namespace appRTU_LorleTec.Tests
         internal static void Restart(string unit)
         {
             // No pipe is redirected: the stand-in's processes run on after the script and would
-            // hold it open.
+            // hold it open. Mono closes the other inherited descriptors (a runner's lock) in the
+            // child.
             var start = new ProcessStartInfo("/bin/sh", $"-c \"stubs/rtu-device.sh stop >/dev/null; stubs/rtu-device.sh {unit} >/dev/null\"")
             { WorkingDirectory = Root, UseShellExecute = false };
             using (Process script = Process.Start(start))
