@@ -35,7 +35,7 @@ namespace appRTU_LorleTec.Tests
 
         // Runs a File menu handler while its Mono file dialog (a Form owned by the FileDialog) is
         // given fileName, or keeps its own suggestion when fileName is null, and accepted.
-        private static string[] FileJob(FormRTU2 form, string handler, string fileName) =>
+        internal static string[] FileJob(Form form, string handler, string fileName) =>
             Rtu2.Answering(() => Rtu2.Call(form, handler, Rtu2.Get<ToolStripMenuItem>(form, handler.Replace("_Click", "")), EventArgs.Empty), d =>
             {
                 object dialog = d.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(d);

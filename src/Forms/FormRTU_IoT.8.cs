@@ -195,49 +195,47 @@ namespace appRTU_LorleTec.Forms
 
                 for (int i = 1; i <= 8; i++)
                 {
-                    // The checkbox is found by building its name, for example chkSL21_IN3_OUT5 for
-                    // input 3 to output 5. Controls.Find searches child containers too. Indexing
-                    // [0] throws if the control does not exist, so the designer must contain all
-                    // 64 of these checkboxes.
-                    CheckBox c = (CheckBox)Controls.Find("chkSL21_IN1_OUT" + i.ToString(), true)[0];
-                    // Only links that are checked get a row, so a slot with no links shows only
+                    // The links of slot 1's DI inputs to slot 2's DO outputs are dtDO rows, as for
+                    // slot 3 below; for example SO 2, OT 5, SI 1, IT 3 links input 3 to output 5.
+                    DataRow[] c = ds.Tables["dtDO"].Select(string.Format("SO = 2 AND SI = 1 AND OT = {0} AND IT = 1 AND EO = 1 AND EI = 1", i));
+                    // Only enabled links get a row, so a slot with no links shows only
                     // its heading.
-                    if (c.Checked) dt.Rows.Add(Linha++, "", " ", $" [ {mTR("EntradaDigital")}-DI ···· IN 1 ] «\u00AD----» [ {mTR("SaidaDigital")}-DO ···· OUT {i.ToString()} ]", mTR("Habilitada"));
+                    if (c.Length > 0) dt.Rows.Add(Linha++, "", " ", $" [ {mTR("EntradaDigital")}-DI ···· IN 1 ] «\u00AD----» [ {mTR("SaidaDigital")}-DO ···· OUT {i.ToString()} ]", mTR("Habilitada"));
                 }
                 for (int i = 1; i <= 8; i++)
                 {
-                    CheckBox c = (CheckBox)Controls.Find("chkSL21_IN2_OUT" + i.ToString(), true)[0];
-                    if (c.Checked) dt.Rows.Add(Linha++, "", " ", $" [ {mTR("EntradaDigital")}-DI ···· IN 2 ] «\u00AD----» [ {mTR("SaidaDigital")}-DO ···· OUT {i.ToString()} ]", mTR("Habilitada"));
+                    DataRow[] c = ds.Tables["dtDO"].Select(string.Format("SO = 2 AND SI = 1 AND OT = {0} AND IT = 2 AND EO = 1 AND EI = 1", i));
+                    if (c.Length > 0) dt.Rows.Add(Linha++, "", " ", $" [ {mTR("EntradaDigital")}-DI ···· IN 2 ] «\u00AD----» [ {mTR("SaidaDigital")}-DO ···· OUT {i.ToString()} ]", mTR("Habilitada"));
                 }
                 for (int i = 1; i <= 8; i++)
                 {
-                    CheckBox c = (CheckBox)Controls.Find("chkSL21_IN3_OUT" + i.ToString(), true)[0];
-                    if (c.Checked) dt.Rows.Add(Linha++, "", " ", $" [ {mTR("EntradaDigital")}-DI ···· IN 3 ] «\u00AD----» [ {mTR("SaidaDigital")}-DO ···· OUT {i.ToString()} ]", mTR("Habilitada"));
+                    DataRow[] c = ds.Tables["dtDO"].Select(string.Format("SO = 2 AND SI = 1 AND OT = {0} AND IT = 3 AND EO = 1 AND EI = 1", i));
+                    if (c.Length > 0) dt.Rows.Add(Linha++, "", " ", $" [ {mTR("EntradaDigital")}-DI ···· IN 3 ] «\u00AD----» [ {mTR("SaidaDigital")}-DO ···· OUT {i.ToString()} ]", mTR("Habilitada"));
                 }
                 for (int i = 1; i <= 8; i++)
                 {
-                    CheckBox c = (CheckBox)Controls.Find("chkSL21_IN4_OUT" + i.ToString(), true)[0];
-                    if (c.Checked) dt.Rows.Add(Linha++, "", " ", $" [ {mTR("EntradaDigital")}-DI ···· IN 4 ] «\u00AD----» [ {mTR("SaidaDigital")}-DO ···· OUT {i.ToString()} ]", mTR("Habilitada"));
+                    DataRow[] c = ds.Tables["dtDO"].Select(string.Format("SO = 2 AND SI = 1 AND OT = {0} AND IT = 4 AND EO = 1 AND EI = 1", i));
+                    if (c.Length > 0) dt.Rows.Add(Linha++, "", " ", $" [ {mTR("EntradaDigital")}-DI ···· IN 4 ] «\u00AD----» [ {mTR("SaidaDigital")}-DO ···· OUT {i.ToString()} ]", mTR("Habilitada"));
                 }
                 for (int i = 1; i <= 8; i++)
                 {
-                    CheckBox c = (CheckBox)Controls.Find("chkSL21_IN5_OUT" + i.ToString(), true)[0];
-                    if (c.Checked) dt.Rows.Add(Linha++, "", " ", $" [ {mTR("EntradaDigital")}-DI ···· IN 5 ] «\u00AD----» [ {mTR("SaidaDigital")}-DO ···· OUT {i.ToString()} ]", mTR("Habilitada"));
+                    DataRow[] c = ds.Tables["dtDO"].Select(string.Format("SO = 2 AND SI = 1 AND OT = {0} AND IT = 5 AND EO = 1 AND EI = 1", i));
+                    if (c.Length > 0) dt.Rows.Add(Linha++, "", " ", $" [ {mTR("EntradaDigital")}-DI ···· IN 5 ] «\u00AD----» [ {mTR("SaidaDigital")}-DO ···· OUT {i.ToString()} ]", mTR("Habilitada"));
                 }
                 for (int i = 1; i <= 8; i++)
                 {
-                    CheckBox c = (CheckBox)Controls.Find("chkSL21_IN6_OUT" + i.ToString(), true)[0];
-                    if (c.Checked) dt.Rows.Add(Linha++, "", " ", $" [ {mTR("EntradaDigital")}-DI ···· IN 6 ] «\u00AD----» [ {mTR("SaidaDigital")}-DO ···· OUT {i.ToString()} ]", mTR("Habilitada"));
+                    DataRow[] c = ds.Tables["dtDO"].Select(string.Format("SO = 2 AND SI = 1 AND OT = {0} AND IT = 6 AND EO = 1 AND EI = 1", i));
+                    if (c.Length > 0) dt.Rows.Add(Linha++, "", " ", $" [ {mTR("EntradaDigital")}-DI ···· IN 6 ] «\u00AD----» [ {mTR("SaidaDigital")}-DO ···· OUT {i.ToString()} ]", mTR("Habilitada"));
                 }
                 for (int i = 1; i <= 8; i++)
                 {
-                    CheckBox c = (CheckBox)Controls.Find("chkSL21_IN7_OUT" + i.ToString(), true)[0];
-                    if (c.Checked) dt.Rows.Add(Linha++, "", " ", $" [ {mTR("EntradaDigital")}-DI ···· IN 7 ] «\u00AD----» [ {mTR("SaidaDigital")}-DO ···· OUT {i.ToString()} ]", mTR("Habilitada"));
+                    DataRow[] c = ds.Tables["dtDO"].Select(string.Format("SO = 2 AND SI = 1 AND OT = {0} AND IT = 7 AND EO = 1 AND EI = 1", i));
+                    if (c.Length > 0) dt.Rows.Add(Linha++, "", " ", $" [ {mTR("EntradaDigital")}-DI ···· IN 7 ] «\u00AD----» [ {mTR("SaidaDigital")}-DO ···· OUT {i.ToString()} ]", mTR("Habilitada"));
                 }
                 for (int i = 1; i <= 8; i++)
                 {
-                    CheckBox c = (CheckBox)Controls.Find("chkSL21_IN8_OUT" + i.ToString(), true)[0];
-                    if (c.Checked) dt.Rows.Add(Linha++, "", " ", $" [ {mTR("EntradaDigital")}-DI ···· IN 8 ] «\u00AD----» [ {mTR("SaidaDigital")}-DO ···· OUT {i.ToString()} ]", mTR("Habilitada"));
+                    DataRow[] c = ds.Tables["dtDO"].Select(string.Format("SO = 2 AND SI = 1 AND OT = {0} AND IT = 8 AND EO = 1 AND EI = 1", i));
+                    if (c.Length > 0) dt.Rows.Add(Linha++, "", " ", $" [ {mTR("EntradaDigital")}-DI ···· IN 8 ] «\u00AD----» [ {mTR("SaidaDigital")}-DO ···· OUT {i.ToString()} ]", mTR("Habilitada"));
                 }
             }
 

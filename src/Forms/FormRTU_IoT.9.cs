@@ -158,16 +158,17 @@ namespace appRTU_LorleTec.Forms
 
             //==================================================================================================
             //---- DataTable: dtDCM_TCP_IP - Internet Enable
-            //--ID 0->Port
+            //--ID 0->Equipment, 1-2->Port
 
             string stDCM_TCP_IP = string.Empty;
 
-            // Entry 0 holds the port, 8080. Entries 1 to 12 are random values from 0 to 255, since
-            // Random.Next excludes the upper bound.
+            // Entries 0 to 2 hold the equipment and the port, 8080, low byte first, as packet 202
+            // has them. Entries 3 to 14 are random values from 0 to 255, since Random.Next
+            // excludes the upper bound.
             if (bRequiredTCP_IP)
             {
                 List<int> lstDCM_TCP_IP = new List<int>();
-                lstDCM_TCP_IP.Add(8080);    // [0]
+                lstDCM_TCP_IP.AddRange(new[] { EQUIPMENT, 8080 % 256, 8080 / 256 });    // [0-2]
 
                 for (int k = 0; k < 12; k++)
                     lstDCM_TCP_IP.Add(SelectRandomMachine(0, 256));

@@ -489,7 +489,9 @@ namespace appRTU_LorleTec.Forms
                     client.DefaultRequestHeaders.Add("User-Agent", "Mozilla/5.0 (compatible; MyApp/1.0; +http://yourwebsite.com)");
                     // Escaping keeps spaces, commas and '#' inside the query value, so "Rua A, 10"
                     // becomes "Rua%20A%2C%2010".
-                    string url = $"https://nominatim.openstreetmap.org/search?format=json&q={Uri.EscapeDataString(address)}";
+                    // The server is the registry value GeocodingServer, with the public one as default.
+                    string sServer = Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\SOFTWARE\ELECTRON", "GeocodingServer", null) as string ?? "https://nominatim.openstreetmap.org/";
+                    string url = $"{sServer}search?format=json&q={Uri.EscapeDataString(address)}";
                     HttpResponseMessage response = await client.GetAsync(url);
                     // A non-2xx status throws here, which ends in the catch and returns null.
                     response.EnsureSuccessStatusCode();
