@@ -212,6 +212,8 @@ namespace appRTU_LorleTec.Tests
             try
             {
                 Simulate(form);
+                DataSet ds = IoT.Get<DataSet>(form, "ds");
+                string before = Newtonsoft.Json.JsonConvert.SerializeObject(ds);
                 string file = Path.Combine(root, "other.RTU");
                 FileJobsTests.FileJob(form, "miFileSave_Click", file);
                 Newtonsoft.Json.Linq.JObject other = Newtonsoft.Json.Linq.JObject.Parse(File.ReadAllText(file));
@@ -221,7 +223,8 @@ namespace appRTU_LorleTec.Tests
 
                 string[] boxes = FileJobsTests.FileJob(form, "miFileOpen_Click", file);
                 Assert.StartsWith(Text("NaoEhPossivelContinuar").Trim(), Assert.Single(boxes));
-                Assert.Equal(153, IoT.Get<DataTable>(form, "dtID").Rows[0]["ID"]);
+                Assert.Equal(before, Newtonsoft.Json.JsonConvert.SerializeObject(ds));
+                Assert.Equal(0, IoT.Get<DataTable>(form, "dtID").Rows[0]["ID"]);
             }
             finally { IoT.Close(form); }
         }

@@ -234,8 +234,11 @@ namespace appRTU_LorleTec.Forms
                 sJsonText = File.ReadAllText(openFileDialog.FileName);
                 iLP_PF_JF = 2;
                 bPF = false;
+                // A file btnRX_Click refuses (another equipment) leaves the data as it was.
+                DataSet dsKept = ds.Copy(); DataTable dtIDKept = dtID.Copy();
                 miFileOpen_FP_Extend(sender, e);
                 btnRX_Click(sender, e);
+                if ((int)dtID.Rows[0]["ID"] != EQUIPMENT) { ds.Clear(); ds.Merge(dsKept); dtID.Clear(); dtID.Merge(dtIDKept); }
             }
             catch (Exception ex)
             {
