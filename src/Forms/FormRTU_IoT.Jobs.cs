@@ -27,12 +27,9 @@ namespace appRTU_LorleTec.Forms
         /// </summary>
         private void btnTX_Click(object sender, EventArgs e)
         {
-            FormPassword form = new FormPassword();
-            form.SSenha = sPasswordSave;
-            form.IPasswordSize = 4;
-            form.ShowDialog();
             // Anything but OK returns here, before anything is sent.
-            if (form.DialogResult == DialogResult.OK) this.spSucess.Play(); else { return; };
+            if (new FormPassword { SSenha = sPasswordSave, IPasswordSize = 4 }.ShowDialog() != DialogResult.OK) return;
+            spSucess.Play();
 
             Cursor.Current = Cursors.WaitCursor;
             try

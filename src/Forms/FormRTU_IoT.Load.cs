@@ -285,11 +285,14 @@ namespace appRTU_LorleTec.Forms
                                                     (GetTheValue_RX("dtRTD_ENB", "SL = " + iSL, iIT, 1000) - 1000) / 10M, "°C");
                 }
             foreach (DataRow dr in ds.Tables["dtDO_ENB"].Rows)
-                for (int iIT = 1; iIT <= 8; iIT++)
+                for (int iBit = 1; iBit <= 8; iBit++)
                 {
+                    // As ColherDados_RTU lays them out: packet 21 (part 11, DO 3) one byte per output
+                    // and a bit per input, packets 27 and 28 (parts 17, 18) one byte per input and a bit per output.
+                    int iOT = (int)dr["DO"] == 3 ? (int)dr["ID"] + 1 : iBit, iIT = (int)dr["DO"] == 3 ? iBit : (int)dr["ID"] + 1;
                     DataRow drDI = ds.Tables["dtDI"].Rows.Find(new object[] { dr["DI"], iIT });
-                    if (ds.Tables["dtDO"].Rows.Find(new object[] { dr["DO"], (int)dr["ID"] + 1, dr["DI"], iIT }) == null)
-                        ds.Tables["dtDO"].Rows.Add(ds.Tables["dtDO"].Rows.Count, dr["DO"], (int)dr["ID"] + 1, Convert.ToInt64(dr["VL"]) >> (iIT - 1) & 1, dr["DI"], iIT, drDI == null ? 0 : drDI["ED"], dicSlots_ADIO[(int)dr["DI"]]);
+                    if (ds.Tables["dtDO"].Rows.Find(new object[] { dr["DO"], iOT, dr["DI"], iIT }) == null)
+                        ds.Tables["dtDO"].Rows.Add(ds.Tables["dtDO"].Rows.Count, dr["DO"], iOT, Convert.ToInt64(dr["VL"]) >> (iBit - 1) & 1, dr["DI"], iIT, drDI == null ? 0 : drDI["ED"], dicSlots_ADIO[(int)dr["DI"]]);
                 }
         }
 

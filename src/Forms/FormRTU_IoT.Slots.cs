@@ -66,20 +66,11 @@ namespace appRTU_LorleTec.Forms
             dgvDI_SL1.DefaultCellStyle.ForeColor = Color.DarkRed;
             pnlDI_WindowEdit.Location = new Point(38, 110);
             pnlDI_WindowEdit.Visible = false;
-            dgvDI_SL1.Columns["RR"].Visible = true;
-            dgvDI_SL1.Columns["ET"].Visible = true;
-
-            pnlDI_DE1.Enabled = true;
-            pbxDI_AddRegister.Enabled = true;
-
-            pbxDI_SL1_UpDown.Enabled = true;
-            pbxDI_SL2_UpDown.Enabled = true;
-            pbxDI_SL3_UpDown.Enabled = true;
+            dgvDI_SL1.Columns["RR"].Visible = dgvDI_SL1.Columns["ET"].Visible = true;
+            pnlDI_DE1.Enabled = pbxDI_AddRegister.Enabled = pbxDI_SL1_UpDown.Enabled = pbxDI_SL2_UpDown.Enabled = pbxDI_SL3_UpDown.Enabled = true;
             dgvDI_SL1.ClearSelection();
 
-            if (iArrayOpcoes[3] == 3 && ftSoftwareVersion >= 4)
-                lblDI_NO.Focus();
-
+            if (iArrayOpcoes[3] == 3 && ftSoftwareVersion >= 4) lblDI_NO.Focus();
             dgvDI_SL1.Refresh();
         }
 

@@ -53,7 +53,7 @@ static class RtuDevice
         iot = true;
         rx[22] = new byte[] { 1, 0, 0, 0, 0, 2, 1, 2, 0, 0 };  // SRL1: address 1, DNP; SRL3: address 2, Modbus RTU, speed index 2
         rx[2][0] = 0x0F;                                        // DI slot 1: inputs 1-4 on (the DI_ENB byte of slot 1)
-        rx[27][0] = 0x03;                                       // DO slot 2, output 1: driven by DI slot 1 inputs 1 and 2
+        rx[27][0] = rx[27][1] = 1;                              // DO slot 2, output 1 (bit 0): driven by DI slot 1 inputs 1 and 2 (bytes 0, 1)
         for (int i = 16; i < 24; i++) rx[29][i] = 1;           // AI slot 3: 8 inputs of type 1 (the AI_ENB block of slot 3)
         rx[60] = new byte[] { 3, 15 };                          // conversion and log on, log every 15 minutes
         var cvt = new byte[20];                                 // AI slot 3 conversions 1.000 .. 8.000 (x1000, 2 bytes LE)
@@ -61,6 +61,7 @@ static class RtuDevice
         perSlot[61 * 100 + 3] = cvt;
         var rtd = new byte[20];                                 // RTD slot 4: inputs 1-3 on, offsets 0.5, 1.0, -1.5 (x10 + 1000)
         rtd[0] = 7;
+        for (int i = 4; i <= 8; i++) BitConverter.GetBytes((short)1000).CopyTo(rtd, 2 * i);    // inputs 4-8 off, offset 0.0
         new short[] { 1005, 1010, 985 }.Select((v, i) => { BitConverter.GetBytes(v).CopyTo(rtd, 2 + 2 * i); return 0; }).ToList();
         perSlot[80 * 100 + 4] = rtd;
         var login = new byte[81];                               // SSID in 0-39, password in 40-80, 0-filled
@@ -171,6 +172,11 @@ static class RtuDevice
             clock = $"{data[0]:00}/{data[1]:00}/{data[2]:00} {data[3]:00}:{data[4]:00}:{data[5]:00} weekday {data[6]}";
             what = "clock set to " + clock;
             return Frame(cmd, Equipment);
+        }
+        if (cmd == 0x68)                        // status: the equipment, then the 26 values VerificaPacote reads (none measured here)
+        {
+            what = "status";
+            return Frame(cmd, new byte[27].Select((b, i) => i == 0 ? (byte)Equipment : b).ToArray());
         }
         if (cmd == 106 || cmd == 108)
         {
