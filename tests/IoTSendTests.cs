@@ -239,7 +239,7 @@ namespace appRTU_LorleTec.Tests
                 Assert.StartsWith(Text("StatusAtual"), Get<TextBox>(form, "txtResult").Text);
                 Assert.Equal(Text("Executar"), run.Text);
                 foreach (string reset in new[] { "btnStatusResetMaximumTemperatures", "btnStatusResetMinimumTemperatures" })
-                    Assert.Equal(new[] { Text("TransmissaoSucesso") }, IoT.Answering(() => Get<Button>(form, reset).PerformClick()));
+                    Assert.Equal(new[] { Text("TransmissaoSucesso") }, IoT.Answering(() => IoT.Call(form, "btnStatusResetMaximumTemperatures_Click", Get<Button>(form, reset), EventArgs.Empty)));
                 string log = LogSince(mark);
                 Assert.Contains("req C8 68 ", log);
                 Assert.Contains("req C8 6A ", log);
