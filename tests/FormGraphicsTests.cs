@@ -46,6 +46,10 @@ namespace appRTU_LorleTec.Tests
                     ComboBox months = Rtu2.Get<ComboBox>(form, "cmbMes");
                     Assert.True(months.Enabled);
                     Assert.Equal(new object[] { "03/2024" }, months.Items.Cast<object>());
+                    // The worker's last progress call comes after the dialog closed; it is served
+                    // before the form goes, or the worker's error box blocks its pool thread.
+                    for (DateTime end = DateTime.Now.AddSeconds(1); DateTime.Now < end; System.Threading.Thread.Sleep(20))
+                        Application.DoEvents();
                 }
             }
             finally
