@@ -28,7 +28,7 @@ namespace appRTU_LorleTec.Tests
                     Assert.Equal("COM9", IoT.Get<string>(form, "sPort"));
                     Assert.True(IoT.Get<Panel>(form, "pnlID").Visible);
                     string[,] labels = { { "lblNumeroSerie", "123456" }, { "lblVersaoSoftware", "4.04" }, { "lblVersaoFirmware", "2.10" },
-                        { "lblVersaoHardware", "1.00" }, { "lblDataCalibragem", "15/06/2024" }, { "lblCodigoProduto", "10436270000" } };
+                        { "lblVersaoHardware", "1.00" }, { "lblDataCalibragem", "15/06/2024" }, { "lblCodigoProduto", "14436270000" } };
                     for (int i = 0; i < labels.GetLength(0); i++)
                         Assert.Equal(labels[i, 1], IoT.Get<Label>(form, labels[i, 0]).Text);
                     Assert.Equal("|  COM9", IoT.Get<ToolStripStatusLabel>(form, "tsslblCOM").Text);

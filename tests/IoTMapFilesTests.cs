@@ -184,6 +184,25 @@ namespace appRTU_LorleTec.Tests
             finally { IoT.Close(form); }
         }
 
+        // Outputs B1 have no SD card: the conversion button does nothing; B4 have it.
+        [Fact]
+        public void OnlyADataLoggerSwitchesTheAnalogConversion()
+        {
+            FormRTU_IoT form = IoT.Open();
+            try
+            {
+                foreach (string outputs in new[] { "B1", "B4" })
+                {
+                    IoT.Get<RadioButton>(form, "rdbProductCodeRTU_" + outputs).Checked = true;
+                    Assert.Empty(Simulate(form));
+                    bool before = IoT.Get<bool>(form, "bBtnAI_CVT");
+                    IoTSendTests.Press((PictureBox)form.Controls.Find("pbxCloneCVT_AI3", true).Single());
+                    Assert.Equal(outputs == "B4", IoT.Get<bool>(form, "bBtnAI_CVT") != before);
+                }
+            }
+            finally { IoT.Close(form); }
+        }
+
         [Fact]
         public void ASavedFileOpensToTheSameValues()
         {

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using appRTU_LorleTec.Forms;
@@ -114,6 +115,52 @@ namespace appRTU_LorleTec.Tests
                 TxRx(form);
                 Assert.Equal(30M, Find<NumericUpDown>(form, "nudCloneDLM_AI3").Value);
                 Assert.Equal(new[] { "1", "2", "3", "4", "5", "6", "7", "8" }, Rows(form, "dgvCloneAI3", "VL").Select(s => decimal.Parse(s).ToString("0")));
+            });
+        }
+
+        // A click on a slot's conversion or log button, as the user's mouse raises it.
+        internal static void Press(PictureBox button) =>
+            typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(button, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+
+        [Fact]
+        public void TheAnalogConversionAndLogSwitchedOffComeBack()
+        {
+            WithUnit(form =>
+            {
+                Press(Find<PictureBox>(form, "pbxCloneCVT_AI3"));
+                Press(Find<PictureBox>(form, "pbxCloneLOG_AI3"));
+                Assert.False(Find<NumericUpDown>(form, "nudCloneDLM_AI3").Enabled);
+
+                TxRx(form);
+                Assert.False(Get<bool>(form, "bBtnAI_CVT"));
+                Assert.False(Get<bool>(form, "bBtnAI_LOG"));
+                Assert.False(Find<NumericUpDown>(form, "nudCloneDLM_AI3").Enabled);
+            });
+        }
+
+        // RR asks first: No keeps the row; Yes frees it, and a freed analog input can be added again.
+        [Fact]
+        public void DeletedInputsStayDeletedAndAFreedAnalogInputIsAddedBack()
+        {
+            WithUnit(form =>
+            {
+                DataGridView di = Find<DataGridView>(form, "dgvCloneDI1"), ai = Find<DataGridView>(form, "dgvCloneAI3");
+                Action<DataGridView, int, DialogResult> delete = (grid, row, answer) => Rtu2.Answering(() =>
+                    IoT.Call(form, "dataGridView_CellClick", grid, new DataGridViewCellEventArgs(grid.Columns["RR"].Index, row)), null, answer);
+                delete(di, 3, DialogResult.No);
+                Assert.Equal(4, di.Rows.Count);
+                delete(di, 3, DialogResult.Yes);
+                delete(ai, 0, DialogResult.Yes);
+                Assert.Equal(new[] { 3, 7 }, new[] { di.Rows.Count, ai.Rows.Count });
+
+                IoT.Call(form, "pbxAI_AddRegister_Click", Find<PictureBox>(form, "pbxAI_AddRegister3"), EventArgs.Empty);
+                Assert.Equal(1, Get<ComboBox>(form, "cmbAI_IN").SelectedItem);
+                Get<NumericUpDown>(form, "nudAI_VL").Value = 2.25M;
+                IoT.Call(form, "btnAI_SaveRegister_Click", Get<PictureBox>(form, "pbxAI_ButtonEdit_Save"), EventArgs.Empty);
+
+                TxRx(form);
+                Assert.Equal(new[] { "1", "2", "3" }, Rows(form, "dgvCloneDI1", "IT"));
+                Assert.Equal(new[] { 2.25M, 2, 3, 4, 5, 6, 7, 8 }, Find<DataGridView>(form, "dgvCloneAI3").Rows.Cast<DataGridViewRow>().Select(r => (decimal)r.Cells["VL"].Value));
             });
         }
 

@@ -43,9 +43,9 @@ namespace appRTU_LorleTec.Tests
             form.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
 
         // Runs job while a timer answers each modal dialog it opens: message boxes (a Form in Mono)
-        // are closed and their texts returned, any other dialog is passed to answer. The answer
-        // runs from the message loop, so a box it opens in turn is answered too.
-        public static List<string> Answering(Action job, Action<Form> answer = null)
+        // are closed (or answered with box) and their texts returned, any other dialog is passed to
+        // answer. The answer runs from the message loop, so a box it opens in turn is answered too.
+        public static List<string> Answering(Action job, Action<Form> answer = null, DialogResult box = DialogResult.None)
         {
             var seen = new List<Form>();
             var boxes = new List<string>();
@@ -58,7 +58,7 @@ namespace appRTU_LorleTec.Tests
                         seen.Add(dialog);
                         FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                         if (text != null) boxes.Add(((string)text.GetValue(dialog)).Trim());
-                        dialog.BeginInvoke(text != null ? (Action)dialog.Close : () => answer(dialog));
+                        dialog.BeginInvoke(text == null ? () => answer(dialog) : box == DialogResult.None ? (Action)dialog.Close : () => dialog.DialogResult = box);
                     }
                 };
                 timer.Start();

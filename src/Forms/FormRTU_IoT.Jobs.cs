@@ -388,11 +388,7 @@ namespace appRTU_LorleTec.Forms
             // the modules of slots 1 to 8.
             for (int i = 0; i < 11; i++) iArrayOpcoes[i] = sPC[i] - '0';
             for (int i = 1; i <= 8; i++) dicSlots_ADIO[i] = iArrayOpcoes[i + 2];
-            // The DCM (option 2) as GetParameterization_Portugues_Espanhol_Ingles prints it: 2 and 4
-            // have SRL-03, every DCM has TCP/IP, 3 and 4 have the IoT (Wi-Fi and coordinates).
-            bRequiredSRL_03 = iArrayOpcoes[2] == 2 || iArrayOpcoes[2] == 4;
-            bRequiredTCP_IP = iArrayOpcoes[2] > 0;
-            bRequiredNETPWD = iArrayOpcoes[2] == 3 || iArrayOpcoes[2] == 4;
+            SetTheRequiredModules();
 
             bSimulation = bPF = true;
             iLP_PF_JF = 1;

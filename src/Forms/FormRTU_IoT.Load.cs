@@ -92,6 +92,21 @@ namespace appRTU_LorleTec.Forms
         /// (read while probing), maps the slots, builds the slot pages and receives the
         /// configuration.
         /// </summary>
+        /// <summary>
+        /// The modules the product code asks for. The DCM (option 2) as
+        /// GetParameterization_Portugues_Espanhol_Ingles prints it: 2 and 4 have SRL-03, every DCM
+        /// has TCP/IP, 3 and 4 have the IoT (Wi-Fi and coordinates). The outputs (option 1) 3, 4, 7
+        /// and 8 have the SD card, as the simulation's rdbProductCodeRTU_B radios name them: the
+        /// data logger, whose AI conversion and log the slot buttons switch.
+        /// </summary>
+        private void SetTheRequiredModules()
+        {
+            bRequiredSRL_03 = iArrayOpcoes[2] == 2 || iArrayOpcoes[2] == 4;
+            bRequiredTCP_IP = iArrayOpcoes[2] > 0;
+            bRequiredNETPWD = iArrayOpcoes[2] == 3 || iArrayOpcoes[2] == 4;
+            bRequiredDTLGGR = new[] { 3, 4, 7, 8 }.Contains(iArrayOpcoes[1]);
+        }
+
         private void makeSealUpPortCOM(object sender)
         {
             bAlreadySignedInToUpload = true;
@@ -105,10 +120,7 @@ namespace appRTU_LorleTec.Forms
             iNumeroSerie = cm.INumeroSerie;
             iArrayOpcoes = cm.IArrayOpcoes;
             sPasswordSave = iArrayOpcoes[11].ToString();
-            // The DCM (option 2) as GetParameterization_Portugues_Espanhol_Ingles prints it.
-            bRequiredSRL_03 = iArrayOpcoes[2] == 2 || iArrayOpcoes[2] == 4;
-            bRequiredTCP_IP = iArrayOpcoes[2] > 0;
-            bRequiredNETPWD = iArrayOpcoes[2] == 3 || iArrayOpcoes[2] == 4;
+            SetTheRequiredModules();
 
             // Options 3 to 10 hold the module of slots 1 to 8 (2 AI, 3 DI, 6 DO, 7 RTD, 0 empty).
             dicSlots_ADIO.Clear();
@@ -345,13 +357,13 @@ namespace appRTU_LorleTec.Forms
                     PictureBox pbxLOG = new PictureBox { Name = "pbxCloneLOG_AI" + iSL, Image = bBtnAI_LOG ? Resources.button_on : Resources.button_off, Size = pbxAI_BTN_LOG.Size, SizeMode = pbxAI_BTN_LOG.SizeMode,
                                                          Location = new Point(pbxAI_BTN_LOG.Left - flpFrameM2.Left, pbxAI_BTN_LOG.Top - flpFrameM2.Top) };
                     NumericUpDown nudDLM = new NumericUpDown { Name = "nudCloneDLM_AI" + iSL, Size = nudAI_DLM.Size, Font = nudAI_DLM.Font, ForeColor = nudAI_DLM.ForeColor, BackColor = nudAI_DLM.BackColor,
-                                                               BorderStyle = nudAI_DLM.BorderStyle, TextAlign = nudAI_DLM.TextAlign, Minimum = nudAI_DLM.Minimum, Maximum = nudAI_DLM.Maximum, Value = nudAI_DLM.Value,
+                                                               BorderStyle = nudAI_DLM.BorderStyle, TextAlign = nudAI_DLM.TextAlign, Minimum = nudAI_DLM.Minimum, Maximum = nudAI_DLM.Maximum, Value = nudAI_DLM.Value, Enabled = bBtnAI_LOG,
                                                                Location = new Point(nudAI_DLM.Left - flpFrameM2.Left, nudAI_DLM.Top - flpFrameM2.Top) };
                     // pbxAI_AddRegister_Click takes the slot from the first digit of the name.
                     PictureBox pbxADD = new PictureBox { Name = "pbxAI_AddRegister" + iSL, Image = Resources.icons8_add_24, Size = pbxAI_AddRegister.Size, SizeMode = pbxAI_AddRegister.SizeMode,
                                                          Location = new Point(pnl.Width - 30, 13) };
-                    pbxCVT.MouseClick += pbxAI_SL1_Btn_CV_MouseClick;
-                    pbxLOG.MouseClick += pbxAI_SL1_Btn_LOG_MouseClick;
+                    pbxCVT.MouseClick += pbxCloneAI_MouseClick;
+                    pbxLOG.MouseClick += pbxCloneAI_MouseClick;
                     nudDLM.ValueChanged += nudAI_SL1_DL_Minutes_ValueChanged;
                     pbxADD.Click += pbxAI_AddRegister_Click;
                     pnl.Controls.AddRange(new Control[] { pbxCVT, pbxLOG, nudDLM, pbxADD });
@@ -409,6 +421,23 @@ namespace appRTU_LorleTec.Forms
             btnPage03.Enabled = dicSlots_ADIO.ContainsValue(2);
             btnPage05.Enabled = btnPage06.Enabled = true;
             btnPage07.Enabled = dicSlots_ADIO.ContainsValue(7);
+        }
+
+        /// <summary>
+        /// A slot's conversion or log button switches the flag that every AI slot shares, as the
+        /// fixed slots' buttons do (only with the data logger), and each slot's buttons and log
+        /// minutes show it.
+        /// </summary>
+        private void pbxCloneAI_MouseClick(object sender, MouseEventArgs e)
+        {
+            if (!bRequiredDTLGGR) return;
+            if (((Control)sender).Name.StartsWith("pbxCloneCVT")) bBtnAI_CVT = !bBtnAI_CVT; else bBtnAI_LOG = !bBtnAI_LOG;
+            foreach (int iSL in dicSlots_ADIO.Where(kvp => kvp.Value == 2).Select(kvp => kvp.Key))
+            {
+                ((PictureBox)Controls.Find("pbxCloneCVT_AI" + iSL, true)[0]).Image = bBtnAI_CVT ? Resources.button_on : Resources.button_off;
+                ((PictureBox)Controls.Find("pbxCloneLOG_AI" + iSL, true)[0]).Image = bBtnAI_LOG ? Resources.button_on : Resources.button_off;
+                Controls.Find("nudCloneDLM_AI" + iSL, true)[0].Enabled = bBtnAI_LOG;
+            }
         }
 
         /// <summary>

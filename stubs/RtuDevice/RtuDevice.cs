@@ -119,8 +119,8 @@ static class RtuDevice
         p[7] = 0;                               // [10] mode (0 = configuration)
         p[8] = 0x01; p[9] = 0x00;               // [11-12] hardware 1.00 (hex digits)
         p[10] = 0x02; p[11] = 0x10;             // [13-14] firmware 2.10 (the clock sender needs it listed)
-        p[12] = 1; p[13] = 0; p[14] = 0;        // [15-17] product code A, B, C (IoT: C 4, SRL3, TCP/IP and Wi-Fi)
-        if (iot) p[14] = 4;
+        p[12] = 1; p[13] = 0; p[14] = 0;        // [15-17] product code A, B, C (IoT: B 4, SD card; C 4, SRL3, TCP/IP and Wi-Fi)
+        if (iot) p[13] = p[14] = 4;
         p[15] = 3; p[16] = 6; p[17] = 2;        // [18-25] slots 1-8: DI, DO, AI, (IoT: RTD,) then empty
         if (iot) p[18] = 7;
         p[24] = (byte)(iot ? 0x04 : 0x03);      // [27-28] software 3.01 (so RX 29 is read too), IoT 4.04
