@@ -645,9 +645,10 @@ namespace appRTU_LorleTec.Forms
                 lblAI_TU.Enabled = false;
             }
 
-            // Rows are taken as 28 high below an 86 offset, so row 2 sits at y = 142.
+            // Rows are taken as 28 high below an 86 offset, so row 2 sits at y = 142. Wide enough
+            // for the save icon (690 to 714).
             pnlAI_WindowEdit.Location = new Point(36, 86 + (iRow * 28));
-            pnlAI_WindowEdit.Size = new Size(668, 36);
+            pnlAI_WindowEdit.Size = new Size(720, 36);
             pnlAI_WindowEdit.Visible = true;
             pnlAI_WindowEdit.BringToFront();
         }

@@ -318,6 +318,7 @@ namespace appRTU_LorleTec.Forms
             pnlRTD_Edit.Visible = false;
             dgvEdit.Columns["RR"].Visible = true;
             dgvEdit.Columns["ET"].Visible = true;
+            pbxRTD_AddRegister.Enabled = true;
 
             // Deixa com o foco no lblRTD_VL caso exista o módulo RTD
             if (iArrayOpcoes.Contains(7) && ftSoftwareVersion >= 4.0f)

@@ -172,19 +172,49 @@ namespace appRTU_LorleTec.Forms
         /// Clicks on the slot grids made from the dataGridView template (dgvCloneDI/AI/RTD + slot,
         /// dgvCloneDO + slot + OUT + output). As in the fixed slot grids, RR frees the row's entry
         /// after a confirmation, without removing it from the table: ED 0 for DI and RTD, CV 0 for
-        /// AI, EO 0 for a DO link; the row leaves the grid and the add icon is set again.
+        /// AI, EO 0 for a DO link; the row leaves the grid and the add icon is set again. ET, unless
+        /// an edit is open, opens the module's edit window on the row through the slot 1 edit of the
+        /// fixed grids the clones replaced, pointed at the clicked clone; the window's save and
+        /// cancel end it.
         /// </summary>
         private void dataGridView_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             DataGridView dgv = sender as DataGridView;
-            if (e.RowIndex < 0 || !dgv.Columns.Contains("RR") || e.ColumnIndex != dgv.Columns["RR"].Index) return;
+            if (e.RowIndex < 0) return;
+            DataGridViewRow dgvr = dgv.Rows[e.RowIndex];
+            // "dgvCloneAI2" gives "AI"; the DO grids carry the output too ("dgvCloneDO4OUT1").
+            string sModule = dgv.Name.StartsWith("dgvCloneDO") ? "DO" : dgv.Name.Substring(8, dgv.Name.Length - 9);
+
+            if (dgv.Columns.Contains("ET") && e.ColumnIndex == dgv.Columns["ET"].Index && !bEditMode)
+            {
+                iCurrentRow = e.RowIndex;
+                Control pnlEdit = sModule == "DI" ? pnlDI_WindowEdit : sModule == "AI" ? pnlAI_WindowEdit : (Control)pnlRTD_Edit;
+                switch (sModule)
+                {
+                    case "DI": dgvDI_SL1 = dgv; MakeTheEdition_dgvDI_SL1(e.RowIndex); break;
+                    case "AI":
+                        // As the add icon opens it: in the slot's panel, with its slot, input, type
+                        // and minutes box, which the save reads.
+                        iRememberAI[0] = (int)dgvr.Cells["SL"].Value;
+                        originalPanel = (Panel)dgv.Parent;
+                        originalPanel.Controls.Add(pnlAI_WindowEdit);
+                        originalNumericUpDown_DLM = Controls.Find("nudCloneDLM_AI" + iRememberAI[0], true)[0] as NumericUpDown;
+                        cmbAI_IN.Items.Clear();
+                        cmbAI_IN.SelectedIndex = cmbAI_IN.Items.Add(dgvr.Cells["IT"].Value);
+                        chkAI_CV.Checked = (int)dgvr.Cells["CV"].Value == 2;
+                        MakeAI_pnlWindowEdit_EnableMode(sender, true);
+                        dgvAI_SL1 = dgv; MakeTheEdition_dgvAI_SL1(e.RowIndex); break;
+                    // The save and cancel take the slot from the panel holding the window.
+                    case "RTD": dgv.Parent.Controls.Add(pnlRTD_Edit); dgvRTD_SL1 = dgv; MakeTheEdition_dgvRTD_SL1(e.RowIndex); break;
+                }
+                // Over the row, wherever the clone lies in the window's panel.
+                pnlEdit.Top = pnlEdit.Parent.PointToClient(dgv.PointToScreen(dgv.GetRowDisplayRectangle(e.RowIndex, false).Location)).Y;
+                return;
+            }
+            if (!dgv.Columns.Contains("RR") || e.ColumnIndex != dgv.Columns["RR"].Index) return;
 
             if (MessageBox.Show(mTR("VoceDesejaExcluirEsteRegistro"), mTR("Atencao"), MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
-                DataGridViewRow dgvr = dgv.Rows[e.RowIndex];
-                // "dgvCloneAI2" gives "AI"; the DO grids carry the output too ("dgvCloneDO4OUT1").
-                string sModule = dgv.Name.StartsWith("dgvCloneDO") ? "DO" : dgv.Name.Substring(8, dgv.Name.Length - 9);
-
                 if (sModule == "DO")
                 {
                     rowFilter = String.Format("SO = {0} AND OT = {1} AND SI = {2} AND IT = {3}", dgvr.Cells["SO"].Value, dgvr.Cells["OT"].Value, dgvr.Cells["SI"].Value, dgvr.Cells["IT"].Value);

@@ -75,17 +75,19 @@ namespace appRTU_LorleTec.Forms
         }
 
         /// <summary>
-        /// Writes AL, NI and NO into the stored row for slot 1, then restores the screen as the
-        /// cancel does.
+        /// Writes AL, NI and NO into the stored row of the edited grid row (iCurrentRow) and into
+        /// that row, then restores the screen as the cancel does.
         /// </summary>
         private void pbxDI_ButtonEdit_Save_Click(object sender, EventArgs e)
         {
-            DataRow dr = ds.Tables["dtDI"].Rows.Find(new object[] { 1, Convert.ToInt16(lblDI_Edit_IT.Text) });
+            DataRow drView = ((DataRowView)dgvDI_SL1.Rows[iCurrentRow].DataBoundItem).Row;
+            DataRow dr = ds.Tables["dtDI"].Rows.Find(new object[] { drView["SL"], Convert.ToInt16(lblDI_Edit_IT.Text) });
             if (dr != null)
             {
                 dr["AL"] = nudDI_Edit_AL.Value;
                 dr["NI"] = lblDI_Edit_NI.Text;
                 dr["NO"] = nudDI_Edit_NO.Value;
+                drView.ItemArray = dr.ItemArray;
             }
 
             pbxDI_ButtonEdit_Cancel_Click(sender, e);
