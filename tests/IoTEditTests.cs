@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using appRTU_LorleTec.Forms;
 using Xunit;
@@ -17,14 +16,6 @@ namespace appRTU_LorleTec.Tests
 
         private static T Find<T>(FormRTU_IoT form, string name) where T : Control => Rtu2.Find<T>(form, name);
 
-        // IoTSendTests' WithUnit, TxRx and Rows.
-        private static object Send(string name, params object[] args) =>
-            typeof(IoTSendTests).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, args);
-
-        private static void WithUnit(Action<FormRTU_IoT> job) => Send("WithUnit", job);
-
-        private static string[] Rows(FormRTU_IoT form, string grid, string column) => (string[])Send("Rows", form, grid, column);
-
         // A click on the ET cell of the grid's row, as the grid raises it, on the grid's page.
         private static void Edit(FormRTU_IoT form, string grid, int row)
         {
@@ -36,7 +27,7 @@ namespace appRTU_LorleTec.Tests
         [Fact]
         public void ADigitalInputsLogicAndCountEditedComeBack()
         {
-            WithUnit(form =>
+            IoTSendTests.WithUnit(form =>
             {
                 Edit(form, "dgvCloneDI1", 1);
                 Assert.True(Get<Panel>(form, "pnlDI_WindowEdit").Visible);
@@ -45,39 +36,39 @@ namespace appRTU_LorleTec.Tests
                 IoT.Call(form, "lblDI_SL1_NI_MouseClick", Get<Label>(form, "lblDI_Edit_NI"), null);
                 Get<NumericUpDown>(form, "nudDI_Edit_NO").Value = 222;
                 IoT.Call(form, "btnDI_SaveRegister_Click", Get<PictureBox>(form, "pbxDI_ButtonEdit_Save"), EventArgs.Empty);
-                Assert.Equal(new[] { "101", "222", "103", "104" }, Rows(form, "dgvCloneDI1", "NO"));
+                Assert.Equal(new[] { "101", "222", "103", "104" }, IoTSendTests.Rows(form, "dgvCloneDI1", "NO"));
 
-                Send("TxRx", form);
-                Assert.Equal(new[] { "101", "222", "103", "104" }, Rows(form, "dgvCloneDI1", "NO"));
-                Assert.Equal(new object[] { 0, 1, 0, 0 }, Enumerable.Range(1, 4).Select(i => Get<DataSet>(form, "ds").Tables["dtDI"].Rows.Find(new object[] { 1, i })["AL"]));
+                IoTSendTests.TxRx(form);
+                Assert.Equal(new[] { "101", "222", "103", "104" }, IoTSendTests.Rows(form, "dgvCloneDI1", "NO"));
+                Assert.Equal(new[] { "Normal", "Inversa", "Normal", "Normal" }.Select(ClassLanguages.RetornaMensagem), IoTSendTests.Rows(form, "dgvCloneDI1", "NI"));
             });
         }
 
         [Fact]
         public void AnAnalogInputsSignalTypeAndThresholdEditedComeBack()
         {
-            WithUnit(form =>
+            IoTSendTests.WithUnit(form =>
             {
                 Edit(form, "dgvCloneAI3", 1);
                 Assert.True(Get<Panel>(form, "pnlAI_WindowEdit").Visible);
                 NumericUpDown threshold = Get<NumericUpDown>(form, "nudAI_VL");
-                Assert.Equal(2M, threshold.Value);
+                Assert.Equal(0.5M, threshold.Value);
                 Get<CheckBox>(form, "chkAI_CV").Checked = true;
                 Assert.True(threshold.Enabled);
                 threshold.Value = 1.25M;
                 IoT.Call(form, "btnAI_SaveRegister_Click", Get<PictureBox>(form, "pbxAI_ButtonEdit_Save"), EventArgs.Empty);
                 Assert.False(Get<Panel>(form, "pnlAI_WindowEdit").Visible);
 
-                Send("TxRx", form);
-                Assert.Equal(new[] { "mA", "Vdc", "mA" }, Rows(form, "dgvCloneAI3", "UN").Take(3));
-                Assert.Equal(new[] { 1M, 1.25M, 3M }, Find<DataGridView>(form, "dgvCloneAI3").Rows.Cast<DataGridViewRow>().Take(3).Select(r => (decimal)r.Cells["VL"].Value));
+                IoTSendTests.TxRx(form);
+                Assert.Equal(new[] { "mA", "Vdc", "mA" }, IoTSendTests.Rows(form, "dgvCloneAI3", "UN").Take(3));
+                Assert.Equal(new[] { 0.25M, 1.25M, 0.75M }, Find<DataGridView>(form, "dgvCloneAI3").Rows.Cast<DataGridViewRow>().Take(3).Select(r => (decimal)r.Cells["VL"].Value));
             });
         }
 
         [Fact]
         public void AnRtdInputsOffsetEditedComesBack()
         {
-            WithUnit(form =>
+            IoTSendTests.WithUnit(form =>
             {
                 Edit(form, "dgvCloneRTD4", 2);
                 Assert.Equal(-1.5M, Get<NumericUpDown>(form, "nudRTD_Edit_VL").Value);
@@ -85,7 +76,7 @@ namespace appRTU_LorleTec.Tests
                 IoT.Call(form, "picRTD_Edit_Save_Click", Get<PictureBox>(form, "picRTD_Edit_Save"), EventArgs.Empty);
                 Assert.Equal(3.5M, (decimal)Find<DataGridView>(form, "dgvCloneRTD4").Rows[2].Cells["VL"].Value);
 
-                Send("TxRx", form);
+                IoTSendTests.TxRx(form);
                 Assert.Equal(new[] { 0.5M, 1.0M, 3.5M }, Find<DataGridView>(form, "dgvCloneRTD4").Rows.Cast<DataGridViewRow>().Select(r => (decimal)r.Cells["VL"].Value));
             });
         }
@@ -93,7 +84,7 @@ namespace appRTU_LorleTec.Tests
         [Fact]
         public void ACancelledEditLeavesTheRowAndOneEditIsOpenAtATime()
         {
-            WithUnit(form =>
+            IoTSendTests.WithUnit(form =>
             {
                 DataSet ds = Get<DataSet>(form, "ds");
                 // DI: while its edit is open, ET on another grid opens nothing; the cancel icon
@@ -103,7 +94,7 @@ namespace appRTU_LorleTec.Tests
                 Edit(form, "dgvCloneRTD4", 0);
                 Assert.False(Get<Panel>(form, "pnlRTD_Edit").Visible);
                 IoT.Call(form, "pbxDI_AddRegister_Click", Get<PictureBox>(form, "pbxDI_ButtonEdit_Cancel"), EventArgs.Empty);
-                Assert.Equal(new[] { "101", "102", "103", "104" }, Rows(form, "dgvCloneDI1", "NO"));
+                Assert.Equal(new[] { "101", "102", "103", "104" }, IoTSendTests.Rows(form, "dgvCloneDI1", "NO"));
                 Assert.Equal(101L, ds.Tables["dtDI"].Rows.Find(new object[] { 1, 1 })["NO"]);
 
                 // AI: the type stays.

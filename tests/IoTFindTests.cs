@@ -125,7 +125,7 @@ namespace appRTU_LorleTec.Tests
                 // DO slot 2, output 1: DI slot 1 inputs 1 and 2.
                 Assert.Equal(new[] { "1 1", "1 2" }, Grid(form, "dgvCloneDO2OUT1").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["SI"].Value + " " + r.Cells["IT"].Value));
                 // AI slot 3: eight current inputs, conversions 1 to 8, log every 15 minutes.
-                Assert.Equal(Enumerable.Range(1, 8).Select(i => (decimal)i), Grid(form, "dgvCloneAI3").Rows.Cast<DataGridViewRow>().Select(r => (decimal)r.Cells["VL"].Value));
+                Assert.Equal(Enumerable.Range(1, 8).Select(i => i * 0.25M), Grid(form, "dgvCloneAI3").Rows.Cast<DataGridViewRow>().Select(r => (decimal)r.Cells["VL"].Value));
                 Assert.Equal(15M, Find<NumericUpDown>(form, "nudCloneDLM_AI3").Value);
                 // RTD slot 4: inputs 1-3 with offsets 0.5, 1.0, -1.5.
                 Assert.Equal(new[] { 0.5M, 1.0M, -1.5M }, Grid(form, "dgvCloneRTD4").Rows.Cast<DataGridViewRow>().Select(r => (decimal)r.Cells["VL"].Value));

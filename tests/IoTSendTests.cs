@@ -31,14 +31,14 @@ namespace appRTU_LorleTec.Tests
             }).ToArray();
 
         // TX with the unit's password, then RX, each with its success message.
-        private static void TxRx(FormRTU_IoT form)
+        internal static void TxRx(FormRTU_IoT form)
         {
             Assert.Equal(new[] { Text("TransmissaoSucesso") }, Tx(form, Get<string>(form, "sPasswordSave")));
             Assert.Equal(new[] { Text("TransmissaoSucessoRecebida") }, IoT.Answering(() => Get<Button>(form, "btnRX").PerformClick()));
         }
 
         // An identified window for job, closed after it; the unit is started again.
-        private static void WithUnit(Action<FormRTU_IoT> job)
+        internal static void WithUnit(Action<FormRTU_IoT> job)
         {
             FormRTU_IoT form = IoT.Identified();
             try { job(form); }
@@ -49,7 +49,7 @@ namespace appRTU_LorleTec.Tests
             }
         }
 
-        private static string[] Rows(FormRTU_IoT form, string grid, string column) =>
+        internal static string[] Rows(FormRTU_IoT form, string grid, string column) =>
             Find<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column].Value.ToString()).ToArray();
 
         // The lines the stand-in logged since mark (its length when taken).
@@ -114,7 +114,7 @@ namespace appRTU_LorleTec.Tests
                 Find<NumericUpDown>(form, "nudCloneDLM_AI3").Value = 30;
                 TxRx(form);
                 Assert.Equal(30M, Find<NumericUpDown>(form, "nudCloneDLM_AI3").Value);
-                Assert.Equal(new[] { "1", "2", "3", "4", "5", "6", "7", "8" }, Rows(form, "dgvCloneAI3", "VL").Select(s => decimal.Parse(s).ToString("0")));
+                Assert.Equal(Enumerable.Range(1, 8).Select(i => i * 0.25M), Find<DataGridView>(form, "dgvCloneAI3").Rows.Cast<DataGridViewRow>().Select(r => (decimal)r.Cells["VL"].Value));
             });
         }
 
@@ -160,7 +160,7 @@ namespace appRTU_LorleTec.Tests
 
                 TxRx(form);
                 Assert.Equal(new[] { "1", "2", "3" }, Rows(form, "dgvCloneDI1", "IT"));
-                Assert.Equal(new[] { 2.25M, 2, 3, 4, 5, 6, 7, 8 }, Find<DataGridView>(form, "dgvCloneAI3").Rows.Cast<DataGridViewRow>().Select(r => (decimal)r.Cells["VL"].Value));
+                Assert.Equal(new[] { 2.25M, 0.5M, 0.75M, 1, 1.25M, 1.5M, 1.75M, 2 }, Find<DataGridView>(form, "dgvCloneAI3").Rows.Cast<DataGridViewRow>().Select(r => (decimal)r.Cells["VL"].Value));
             });
         }
 

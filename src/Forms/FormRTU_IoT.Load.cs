@@ -270,7 +270,7 @@ namespace appRTU_LorleTec.Forms
         /// <summary>
         /// Fills the tables the slot pages edit from the raw RX tables, the inverse of what
         /// ColherDados_RTU sends from them: per slot and input (IT 1-8) of each module present,
-        /// dtDI ED and AL from bit IT-1 of the slot's dtDI_ENB and dtDI_LGC value and NO from its
+        /// dtDI ED and AL (NI its text) from bit IT-1 of the slot's dtDI_ENB and dtDI_LGC value and NO from its
         /// counter (dtDI_NOP, slots 1-3); dtDO one row per DO_ENB byte (OT = its place + 1) and
         /// bit (IT), EO the bit, EI the input's ED, IS the input slot's module (dtIS); dtAI CV the type in dtAI_ENB (0 off, 1 mA,
         /// 2 Vdc), VL the conversion (dtAI_CVT / 1000), TM the log minutes; dtRTD ED from bit
@@ -283,9 +283,11 @@ namespace appRTU_LorleTec.Forms
                 for (int iIT = 1, iSL = kvp.Key; iIT <= 8; iIT++)
                 {
                     int iID = (iSL - 1) * 8 + iIT - 1;
+                    long lAL = GetTheValue_RX("dtDI_LGC", "SL = " + iSL, 0, 0) >> (iIT - 1) & 1;
+                    // NI is the logic as its text, as the add and edit windows write it.
                     if (kvp.Value == 3)
-                        ds.Tables["dtDI"].Rows.Add(iID, iSL, iIT, GetTheValue_RX("dtDI_ENB", "SL = " + iSL, 0, 0) >> (iIT - 1) & 1, GetTheValue_RX("dtDI_LGC", "SL = " + iSL, 0, 0) >> (iIT - 1) & 1,
-                                                   "DI " + iIT, GetTheValue_RX("dtDI_NOP", "SL = " + iSL, iIT - 1, 0));
+                        ds.Tables["dtDI"].Rows.Add(iID, iSL, iIT, GetTheValue_RX("dtDI_ENB", "SL = " + iSL, 0, 0) >> (iIT - 1) & 1, lAL,
+                                                   mTR(lAL == 1 ? "Inversa" : "Normal"), GetTheValue_RX("dtDI_NOP", "SL = " + iSL, iIT - 1, 0));
                     if (kvp.Value == 2)
                     {
                         long lCV = GetTheValue_RX("dtAI_ENB", "SL = " + iSL, iIT - 1, 0);

@@ -56,8 +56,8 @@ static class RtuDevice
         rx[27][0] = rx[27][1] = 1;                              // DO slot 2, output 1 (bit 0): driven by DI slot 1 inputs 1 and 2 (bytes 0, 1)
         for (int i = 16; i < 24; i++) rx[29][i] = 1;           // AI slot 3: 8 inputs of type 1 (the AI_ENB block of slot 3)
         rx[60] = new byte[] { 3, 15 };                          // conversion and log on, log every 15 minutes
-        var cvt = new byte[20];                                 // AI slot 3 conversions 1.000 .. 8.000 (x1000, 2 bytes LE)
-        for (int i = 0; i < 8; i++) BitConverter.GetBytes((short)(1000 * (i + 1))).CopyTo(cvt, 2 * i);
+        var cvt = new byte[20];                                 // AI slot 3 conversions 0.250 .. 2.000 (x1000, 2 bytes LE; the window takes 0.005 to 2.5)
+        for (int i = 0; i < 8; i++) BitConverter.GetBytes((short)(250 * (i + 1))).CopyTo(cvt, 2 * i);
         perSlot[61 * 100 + 3] = cvt;
         var rtd = new byte[20];                                 // RTD slot 4: inputs 1-3 on, offsets 0.5, 1.0, -1.5 (x10 + 1000)
         rtd[0] = 7;
