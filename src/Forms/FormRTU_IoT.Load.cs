@@ -88,11 +88,6 @@ namespace appRTU_LorleTec.Forms
         //▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄ Serial ▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀
 
         /// <summary>
-        /// Runs on the watcher thread once per identification: takes the unit's identity from cm
-        /// (read while probing), maps the slots, builds the slot pages and receives the
-        /// configuration.
-        /// </summary>
-        /// <summary>
         /// The modules the product code asks for. The DCM (option 2) as
         /// GetParameterization_Portugues_Espanhol_Ingles prints it: 2 and 4 have SRL-03, every DCM
         /// has TCP/IP, 3 and 4 have the IoT (Wi-Fi and coordinates). The outputs (option 1) 3, 4, 7
@@ -107,6 +102,11 @@ namespace appRTU_LorleTec.Forms
             bRequiredDTLGGR = new[] { 3, 4, 7, 8 }.Contains(iArrayOpcoes[1]);
         }
 
+        /// <summary>
+        /// Runs on the watcher thread once per identification: takes the unit's identity from cm
+        /// (read while probing), maps the slots, builds the slot pages and receives the
+        /// configuration.
+        /// </summary>
         private void makeSealUpPortCOM(object sender)
         {
             bAlreadySignedInToUpload = true;
@@ -283,11 +283,13 @@ namespace appRTU_LorleTec.Forms
                 for (int iIT = 1, iSL = kvp.Key; iIT <= 8; iIT++)
                 {
                     int iID = (iSL - 1) * 8 + iIT - 1;
-                    long lAL = GetTheValue_RX("dtDI_LGC", "SL = " + iSL, 0, 0) >> (iIT - 1) & 1;
-                    // NI is the logic as its text, as the add and edit windows write it.
                     if (kvp.Value == 3)
+                    {
+                        // NI is the logic as its text, as the add and edit windows write it.
+                        long lAL = GetTheValue_RX("dtDI_LGC", "SL = " + iSL, 0, 0) >> (iIT - 1) & 1;
                         ds.Tables["dtDI"].Rows.Add(iID, iSL, iIT, GetTheValue_RX("dtDI_ENB", "SL = " + iSL, 0, 0) >> (iIT - 1) & 1, lAL,
                                                    mTR(lAL == 1 ? "Inversa" : "Normal"), GetTheValue_RX("dtDI_NOP", "SL = " + iSL, iIT - 1, 0));
+                    }
                     if (kvp.Value == 2)
                     {
                         long lCV = GetTheValue_RX("dtAI_ENB", "SL = " + iSL, iIT - 1, 0);
