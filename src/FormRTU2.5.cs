@@ -362,6 +362,7 @@ namespace appRTU_LorleTec
             // A null firmware version is passed as a single space.
             _FormReportParametrizacaoRTU_01.SVersaoFirmware = sVersaoFirmware == null ? " " : sVersaoFirmware;
             _FormReportParametrizacaoRTU_01.INumeroSerie = iNumeroSerie;
+            _FormReportParametrizacaoRTU_01.IEquipment = iEquipamento;
             _FormReportParametrizacaoRTU_01.ShowDialog();
             Cursor.Current = Cursors.Default;
         }

@@ -106,14 +106,18 @@ namespace appRTU_LorleTec.Tests
                 {
                     Rtu2.Get<CheckBox>(form, "chkSH1_ED1").Checked = true;
                     DataTable shown = null;
+                    string serial = null;
                     Assert.Empty(Rtu2.Answering(() => Rtu2.Call(form, "miFilePrint_Click", null, null), d =>
                     {
-                        shown = (DataTable)d.Controls.OfType<Microsoft.Reporting.WinForms.ReportViewer>().Single().Controls.OfType<DataGridView>().Single().DataSource;
+                        Microsoft.Reporting.WinForms.ReportViewer viewer = d.Controls.OfType<Microsoft.Reporting.WinForms.ReportViewer>().Single();
+                        shown = (DataTable)viewer.Controls.OfType<DataGridView>().Single().DataSource;
+                        serial = viewer.LocalReport.Parameters.Single(p => p.Name == "rpDadosSerie").Value;
                         d.Close();
                     }));
                     DataRow row = shown.Rows.Cast<DataRow>().First(r => ((string)r["Descricao"]).StartsWith(" - " + Text("EntradaDigital") + " 1"));
                     Assert.Equal(Text("Habilitado"), row["Valor"]);
                     Assert.Equal("Able", Text("Habilitado"));
+                    Assert.Equal("123456", serial);
                 }
                 finally
                 {
