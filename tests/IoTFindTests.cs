@@ -27,7 +27,7 @@ namespace appRTU_LorleTec.Tests
                     Assert.Equal(0, dialogs);
                     Assert.Equal("COM9", IoT.Get<string>(form, "sPort"));
                     Assert.True(IoT.Get<Panel>(form, "pnlID").Visible);
-                    string[,] labels = { { "lblNumeroSerie", "123456" }, { "lblVersaoSoftware", "4.04" }, { "lblVersaoFirmware", "2.10" },
+                    string[,] labels = { { "lblNumeroSerie", "123456" }, { "lblVersaoSoftware", "4.04" }, { "lblVersaoFirmware", "4.04" },
                         { "lblVersaoHardware", "1.00" }, { "lblDataCalibragem", "15/06/2024" }, { "lblCodigoProduto", "14436270000" } };
                     for (int i = 0; i < labels.GetLength(0); i++)
                         Assert.Equal(labels[i, 1], IoT.Get<Label>(form, labels[i, 0]).Text);

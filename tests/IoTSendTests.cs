@@ -253,19 +253,31 @@ namespace appRTU_LorleTec.Tests
             });
         }
 
+        // The dialog shows the unit's time (the stand-in starts at 01/01/2026 08:00), sets it to the
+        // PC's, and shows the new time when opened again.
         [Fact]
         public void TheClockDialogSetsTheUnitsClock()
         {
             WithUnit(form =>
             {
                 long mark = LogMark();
+                string shown = null;
                 Assert.Equal(new[] { Text("TransmissaoSucesso") }, IoT.Answering(() => Get<Button>(form, "btnCC").PerformClick(), d =>
                 {
+                    shown = Rtu2.Find<Label>(d, "lblEquipmentDT").Text;
                     Rtu2.Find<Button>(d, "btnUpdateNow").PerformClick();
                     Rtu2.Find<Button>(d, "btnOK").PerformClick();
                 }));
+                Assert.StartsWith("01/01/2026 08:00:", shown);
                 // Command 99: the equipment, 1 (set), then the date and time.
                 Assert.Contains("req C8 63 08 98 01 " + DateTime.Now.Day.ToString("X2") + " " + DateTime.Now.Month.ToString("X2"), LogSince(mark));
+                Assert.Empty(IoT.Answering(() => Get<Button>(form, "btnCC").PerformClick(), d =>
+                {
+                    shown = Rtu2.Find<Label>(d, "lblEquipmentDT").Text;
+                    Rtu2.Find<Button>(d, "btnOK").PerformClick();
+                }));
+                DateTime now = DateTime.Now;
+                Assert.Contains(shown, Enumerable.Range(0, 30).Select(s => now.AddSeconds(-s).ToString("dd/MM/yyyy hh:mm:ss [ dddd ]", System.Globalization.CultureInfo.CurrentUICulture)));
             });
         }
 

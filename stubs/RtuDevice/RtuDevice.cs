@@ -10,8 +10,9 @@
 //
 // Two units, chosen by the second argument (stubs/rtu-device.sh [iot]):
 //  - default, FormRTU2's: software 3.01, slots DI, DO, AI; RX 22 has 5 bytes (FormRTU2's part 12).
-//  - "iot", FormRTU_IoT's: software 4.04 (the window reads RX 60, 61, 200, 202, 204 from 4.00 and
-//    80 from 4.04, dtFV_RX), slots DI, DO, AI, RTD; RX 22 has 10 bytes (SRL1 and SRL3, dtPackages).
+//  - "iot", FormRTU_IoT's: firmware 4.04 (its clock dialog reads the clock from 4.04), software
+//    4.04 (the window reads RX 60, 61, 200, 202, 204 from 4.00 and 80 from 4.04, dtFV_RX),
+//    slots DI, DO, AI, RTD; RX 22 has 10 bytes (SRL1 and SRL3, dtPackages).
 //    RX 61 and 80 are kept per slot: the request's position byte is the slot.
 // The password is 3341 = 0x0D0D: equal high and low bytes, because VerificaPacote (FormRTU2)
 // reads the discovery's bytes 29-30 big-endian and VerificaPacoteEQuemQueEh (FormRTU_IoT)
@@ -76,6 +77,8 @@ static class RtuDevice
 
     static int password = 0x0D0D;
     static string clock = "not set";
+    // The IoT unit's clock: the time it was last set to, and when; it goes on from there.
+    static DateTime iotClock = new DateTime(2026, 1, 1, 8, 0, 0), iotClockSetAt = DateTime.Now;
 
     static byte[] Part1() { var b = new byte[32]; for (int i = 16; i < 24; i++) b[i] = 5; return b; }
 
@@ -118,7 +121,8 @@ static class RtuDevice
         p[4] = 15; p[5] = 6; p[6] = 24;         // [7-9] calibration date 15/06/2024
         p[7] = 0;                               // [10] mode (0 = configuration)
         p[8] = 0x01; p[9] = 0x00;               // [11-12] hardware 1.00 (hex digits)
-        p[10] = 0x02; p[11] = 0x10;             // [13-14] firmware 2.10 (the clock sender needs it listed)
+        p[10] = 0x02; p[11] = 0x10;             // [13-14] firmware 2.10 (the clock sender needs it listed), IoT 4.04
+        if (iot) p[10] = p[11] = 0x04;
         p[12] = 1; p[13] = 0; p[14] = 0;        // [15-17] product code A, B, C (IoT: B 4, SD card; C 4, SRL3, TCP/IP and Wi-Fi)
         if (iot) p[13] = p[14] = 4;
         p[15] = 3; p[16] = 6; p[17] = 2;        // [18-25] slots 1-8: DI, DO, AI, (IoT: RTD,) then empty
@@ -172,6 +176,19 @@ static class RtuDevice
             clock = $"{data[0]:00}/{data[1]:00}/{data[2]:00} {data[3]:00}:{data[4]:00}:{data[5]:00} weekday {data[6]}";
             what = "clock set to " + clock;
             return Frame(cmd, Equipment);
+        }
+        // The IoT clock dialog's command 99: equipment, 1, day, month, two-digit year, hour, minute,
+        // second sets the clock; equipment, 2 reads it, answered in the same layout with 2.
+        if (iot && cmd == 99 && (data.Length == 8 && data[1] == 1 || data.Length == 2 && data[1] == 2))
+        {
+            if (data[1] == 1)
+            {
+                iotClock = new DateTime(2000 + data[4], data[3], data[2], data[5], data[6], data[7]);
+                iotClockSetAt = DateTime.Now;
+            }
+            DateTime now = iotClock + (DateTime.Now - iotClockSetAt);
+            what = (data[1] == 1 ? "clock set to " : "clock read: ") + now.ToString("dd/MM/yy HH:mm:ss");
+            return data[1] == 1 ? Frame(cmd, Equipment) : Frame(cmd, Equipment, 2, (byte)now.Day, (byte)now.Month, (byte)(now.Year % 100), (byte)now.Hour, (byte)now.Minute, (byte)now.Second);
         }
         if (cmd == 0x68)                        // status: the equipment, then the 26 values VerificaPacote reads (none measured here)
         {
