@@ -222,6 +222,35 @@ namespace appRTU_LorleTec.Tests
                 Assert.Equal(before, Newtonsoft.Json.JsonConvert.SerializeObject(ds));
             }
             finally { IoT.Close(form); }
+
+            // After a read of the IoT unit the file holds what the window shows, as TX sends it:
+            // the TCP port, the position and a DI slot's debounce edited on screen come back.
+            IoTUnit.Restart("iot");
+            form = null;
+            try
+            {
+                form = IoT.Identified();
+                NumericUpDown Debounce() => (NumericUpDown)form.Controls.Find("nudCloneDBC_DI1", true).Single();
+                string file = Path.Combine(root, "edited.RTU");
+                foreach (var (port, latitude, longitude, debounce, save) in new[] { (600M, "-23,5613991", "-46,6565712", 16M, true), (700M, "0", "0", 8M, false) })
+                {
+                    IoT.Get<NumericUpDown>(form, "nudCommunicationPort").Value = port;
+                    IoT.Get<TextBox>(form, "txtLatitude").Text = latitude;
+                    IoT.Get<TextBox>(form, "txtLongitude").Text = longitude;
+                    Debounce().Value = debounce;
+                    if (save) Assert.Single(FileJobsTests.FileJob(form, "miFileSave_Click", file));
+                }
+                Assert.Equal(new[] { Text("TransmissaoSucessoRecebida").Trim() }, FileJobsTests.FileJob(form, "miFileOpen_Click", file));
+                Assert.Equal(600M, IoT.Get<NumericUpDown>(form, "nudCommunicationPort").Value);
+                Assert.Equal(-23.5613991f, float.Parse(IoT.Get<TextBox>(form, "txtLatitude").Text));
+                Assert.Equal(-46.6565712f, float.Parse(IoT.Get<TextBox>(form, "txtLongitude").Text));
+                Assert.Equal(16M, Debounce().Value);
+            }
+            finally
+            {
+                if (form != null) IoT.Close(form);
+                IoTUnit.Restart("");
+            }
         }
 
         [Fact]

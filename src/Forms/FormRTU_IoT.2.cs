@@ -187,19 +187,21 @@ namespace appRTU_LorleTec.Forms
         {
             // Guards against a second call, because Dictionary.Add throws on a duplicate key.
             if (dicPackNumber2PackName.Count > 0) return;
+            // Each TX part: the tables RX fills with its values, in their order, each with the
+            // filter of its rows where the table holds more ("table:filter"; GetTheRows_RX).
             dicPackNumber2PackName.Add(0x01, "dtDI_ENB, dtDI_LGC, dtDI_DBC, dtDO_LGC");
-            dicPackNumber2PackName.Add(0x0B, "dtDO3_DI1, dtDO3_DI2, dtCMD_DO");
-            dicPackNumber2PackName.Add(0x0C, "dtSRL_01, dtSRL_03");
+            dicPackNumber2PackName.Add(0x0B, "dtDO_ENB:DO = 3 AND DI = 1, dtDO_ENB:DO = 3 AND DI = 2, dtDO_CMD");
+            dicPackNumber2PackName.Add(0x0C, "dtCPU_SRL1, dtDCM_SRL3");
             dicPackNumber2PackName.Add(0x0D, "");
-            dicPackNumber2PackName.Add(0x0E, "dtDI1_NOP");
-            dicPackNumber2PackName.Add(0x0F, "dtDI2_NOP");
-            dicPackNumber2PackName.Add(0x10, "dtDI3_NOP");
-            dicPackNumber2PackName.Add(0x11, "dtDO2_DI1, dtDO4_DI1, dtDO4_DI2, dtDO4_DI3");
-            dicPackNumber2PackName.Add(0x12, "dtDO5_DI1, dtDO5_DI2, dtDO5_DI3, dtDO5_DI4");
+            dicPackNumber2PackName.Add(0x0E, "dtDI_NOP:SL = 1");
+            dicPackNumber2PackName.Add(0x0F, "dtDI_NOP:SL = 2");
+            dicPackNumber2PackName.Add(0x10, "dtDI_NOP:SL = 3");
+            dicPackNumber2PackName.Add(0x11, "dtDO_ENB:DO = 2 AND DI = 1, dtDO_ENB:DO = 4 AND DI = 1, dtDO_ENB:DO = 4 AND DI = 2, dtDO_ENB:DO = 4 AND DI = 3");
+            dicPackNumber2PackName.Add(0x12, "dtDO_ENB:DO = 5 AND DI = 1, dtDO_ENB:DO = 5 AND DI = 2, dtDO_ENB:DO = 5 AND DI = 3, dtDO_ENB:DO = 5 AND DI = 4");
             dicPackNumber2PackName.Add(0x13, "dtAI_ENB");
             dicPackNumber2PackName.Add(0x32, "dtAI_LOG");
             dicPackNumber2PackName.Add(0x33, "dtAI_CVT");
-            dicPackNumber2PackName.Add(0xC9, "dtDCM_NETPWD");
+            dicPackNumber2PackName.Add(0xC9, "dtDCM_LOGPWD");
             dicPackNumber2PackName.Add(0xCB, "dtDCM_TCP_IP");
             dicPackNumber2PackName.Add(0xCD, "dtDCM_LATLNG");
             dicPackNumber2PackName.Add(0x46, "dtRTD_ENB");

@@ -20,10 +20,46 @@ namespace appRTU_LorleTec.Forms
         // ▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀ Operations: TX, password, clock ▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀▄▀
 
         /// <summary>
-        /// Sends the configuration behind the unit's password. The TX parts go in dtPackages order,
-        /// each only when its paired RX was read from this unit (dicRX_Command); 51 and 70 go once
-        /// per analog and RTD slot, as RX 61 and 80 are read. The first part the unit does not
-        /// acknowledge ends the run.
+        /// The parts TX sends, in dtPackages order, each only when its paired RX was read from this
+        /// unit (dicRX_Command); 51 and 70 once per analog and RTD slot, as RX 61 and 80 are read.
+        /// Each entry is { TX part, slot }.
+        /// </summary>
+        private List<int[]> MakeTheParts_TX()
+        {
+            List<int[]> lstParts = new List<int[]>();
+            foreach (DataRow dr in dtPackages.Select("", "OD ASC"))
+            {
+                int iPart = (int)dr["TX"];
+                if (!dicRX_Command.ContainsKey((int)dr["RX"])) continue;
+                if (iPart == 51 || iPart == 70) lstParts.AddRange(dicSlots_ADIO.Where(s => s.Value == (iPart == 51 ? 2 : 7)).Select(s => new[] { iPart, s.Key }));
+                else lstParts.Add(new[] { iPart, 0 });
+            }
+            return lstParts;
+        }
+
+        /// <summary>
+        /// The data bytes of a TX part ({ part, slot }) from the window (ColherDados_RTU), as binary
+        /// strings: a value of iLineNumbersForExtraction bytes goes least significant byte first,
+        /// as RX returns it.
+        /// </summary>
+        private List<string> ColherDados_TX(int[] iPart)
+        {
+            // Only part 51 reads iSlotAI and only part 70 reads iSlotRTD.
+            iSlotAI = iSlotRTD = iPart[1];
+            ColherDados_RTU(iPart[0]);
+
+            List<string> lstData = new List<string>();
+            foreach (DataRow dr in dtTX.Rows)
+            {
+                string sBinary = dr["BinaryValue"].ToString();
+                for (int i = 1; i <= iLineNumbersForExtraction; i++) lstData.Add(sBinary.Substring(sBinary.Length - 8 * i, 8));
+            }
+            return lstData;
+        }
+
+        /// <summary>
+        /// Sends the configuration behind the unit's password, part by part (MakeTheParts_TX). The
+        /// first part the unit does not acknowledge ends the run.
         /// </summary>
         private void btnTX_Click(object sender, EventArgs e)
         {
@@ -34,33 +70,12 @@ namespace appRTU_LorleTec.Forms
             Cursor.Current = Cursors.WaitCursor;
             try
             {
-                // Each entry is { TX part, slot }.
-                List<int[]> lstParts = new List<int[]>();
-                foreach (DataRow dr in dtPackages.Select("", "OD ASC"))
-                {
-                    int iPart = (int)dr["TX"];
-                    if (!dicRX_Command.ContainsKey((int)dr["RX"])) continue;
-                    if (iPart == 51 || iPart == 70) lstParts.AddRange(dicSlots_ADIO.Where(s => s.Value == (iPart == 51 ? 2 : 7)).Select(s => new[] { iPart, s.Key }));
-                    else lstParts.Add(new[] { iPart, 0 });
-                }
-
+                List<int[]> lstParts = MakeTheParts_TX();
                 ViewProcessBar(0, lstParts.Count);
                 int iSent = 0;
                 while (iSent < lstParts.Count)
                 {
-                    // Only part 51 reads iSlotAI and only part 70 reads iSlotRTD.
-                    iSlotAI = iSlotRTD = lstParts[iSent][1];
-                    ColherDados_RTU(lstParts[iSent][0]);
-
-                    // A value of iLineNumbersForExtraction bytes goes least significant byte first,
-                    // as RX returns it.
-                    List<string> lstData = new List<string>();
-                    foreach (DataRow dr in dtTX.Rows)
-                    {
-                        string sBinary = dr["BinaryValue"].ToString();
-                        for (int i = 1; i <= iLineNumbersForExtraction; i++) lstData.Add(sBinary.Substring(sBinary.Length - 8 * i, 8));
-                    }
-                    if (cm.MakeTX_Generic_OnePackageAtATime(mySerialPort, iTimeout, iTypeTransmission, lstData, lstParts[iSent][0]) != 1) break;
+                    if (cm.MakeTX_Generic_OnePackageAtATime(mySerialPort, iTimeout, iTypeTransmission, ColherDados_TX(lstParts[iSent]), lstParts[iSent][0]) != 1) break;
                     ViewProcessBar(++iSent, lstParts.Count);
                 }
 
@@ -245,10 +260,22 @@ namespace appRTU_LorleTec.Forms
 
         /// <summary>
         /// Writes the unit's identity and every table of ds in the layout MakeTheDataProduction_JSON
-        /// builds, which miFileOpen_FP_Extend reads back.
+        /// builds, which miFileOpen_FP_Extend reads back. The file holds what the window shows, as
+        /// TX sends it: each part's values (MakeTheParts_TX) go into the rows RX fills with them, in
+        /// a copy of ds; a slot's part (51, 70) ends with its slot, which is no value.
         /// </summary>
         private void miFileSave_Click(object sender, EventArgs e)
         {
+            DataSet dsFile = ds.Copy();
+            foreach (int[] iPart in MakeTheParts_TX())
+            {
+                List<string> lstData = ColherDados_TX(iPart);
+                DataRow[] drRX = GetTheRows_RX(dsFile, iPart[0], iPart[1]);
+                int iValues = lstData.Count / iLineNumbersForExtraction - (iPart[1] > 0 ? 1 : 0);
+                for (int i = 0; i < drRX.Length && i < iValues; i++)
+                    drRX[i]["VL"] = Convert.ToInt64(string.Concat(lstData.Skip(i * iLineNumbersForExtraction).Take(iLineNumbersForExtraction).Reverse()), 2);
+            }
+
             JObject jsFile = JObject.FromObject(new
             {
                 Identity = new Identity()
@@ -263,7 +290,7 @@ namespace appRTU_LorleTec.Forms
                     ProductCode = lblCodigoProduto.Text
                 }
             });
-            foreach (DataTable dt in ds.Tables) jsFile[dt.TableName] = JArray.FromObject(dt);
+            foreach (DataTable dt in dsFile.Tables) jsFile[dt.TableName] = JArray.FromObject(dt);
             SaveToFile("JF", jsFile.ToString());
         }
 

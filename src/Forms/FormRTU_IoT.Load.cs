@@ -184,17 +184,23 @@ namespace appRTU_LorleTec.Forms
             }
             if (iReturn <= 0 || dicRX_Command.ContainsValue(false)) return 0;
 
-            // dtRX holds the values of packets 2, 21 and 24 to 26 in packet order (btnRX_Click):
-            // "packet:table[:filter]".
+            // dtRX holds the values of packets 2, 21 and 24 to 26 in packet order (btnRX_Click).
             dtRX.Rows.Clear();
-            foreach (string sSource in new[] { "2:dtDI_ENB", "2:dtDI_LGC", "2:dtDI_DBC", "2:dtDO_LGC", "21:dtDO_ENB:DO = 3", "21:dtDO_CMD",
-                                               "24:dtDI_NOP:SL = 1", "25:dtDI_NOP:SL = 2", "26:dtDI_NOP:SL = 3" })
-            {
-                string[] sPart = sSource.Split(':');
-                foreach (DataRow dr in ds.Tables[sPart[1]].Select(sPart.Length > 2 ? sPart[2] : ""))
-                    dtRX.Rows.Add(Convert.ToInt32(sPart[0]), dr["VL"]);
-            }
+            foreach (int iPK in new[] { 2, 21, 24, 25, 26 })
+                foreach (DataRow dr in GetTheRows_RX(ds, (int)dtPackages.Select("RX = " + iPK)[0]["TX"], 0))
+                    dtRX.Rows.Add(iPK, dr["VL"]);
             return iReturn;
+        }
+
+        /// <summary>
+        /// The rows of dsRX that RX fills with the values of TX part iPart, in their order (as
+        /// ClassModule.MakeTheRX_AllPackages_WithReturn adds them): the tables the part is made of
+        /// (dicPackNumber2PackName, "table[:filter]"), a slot's part (51, 70) the rows of its slot.
+        /// </summary>
+        private DataRow[] GetTheRows_RX(DataSet dsRX, int iPart, int iSlot)
+        {
+            return dicPackNumber2PackName[iPart].Split(new[] { ", " }, StringSplitOptions.None).SelectMany(s =>
+                dsRX.Tables[s.Split(':')[0]].Select(s.Contains(":") ? s.Split(':')[1] : iSlot > 0 ? "SL = " + iSlot : "")).ToArray();
         }
 
         /// <summary>
