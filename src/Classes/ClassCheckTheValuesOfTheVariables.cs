@@ -48,23 +48,23 @@ namespace appRTU_LorleTec.Classes
                             result /= (Decimal)1;
                             break;
                         case 1:
-                            ((NumericUpDown)ctrName).Minimum = (decimal)((iMinimum - iExtra) / 10);
-                            ((NumericUpDown)ctrName).Maximum = (decimal)((iMaximum - iExtra) / 10);
+                            ((NumericUpDown)ctrName).Minimum = (decimal)(iMinimum - iExtra) / 10;
+                            ((NumericUpDown)ctrName).Maximum = (decimal)(iMaximum - iExtra) / 10;
                             result /= (Decimal)10;
                             break;
                         case 2:
-                            ((NumericUpDown)ctrName).Minimum = (decimal)((iMinimum - iExtra) / 100);
-                            ((NumericUpDown)ctrName).Maximum = (decimal)((iMaximum - iExtra) / 100);
+                            ((NumericUpDown)ctrName).Minimum = (decimal)(iMinimum - iExtra) / 100;
+                            ((NumericUpDown)ctrName).Maximum = (decimal)(iMaximum - iExtra) / 100;
                             result /= (Decimal)100;
                             break;
                         case 3:
-                            ((NumericUpDown)ctrName).Minimum = (decimal)((iMinimum - iExtra) / 1000);
-                            ((NumericUpDown)ctrName).Maximum = (decimal)((iMaximum - iExtra) / 1000);
+                            ((NumericUpDown)ctrName).Minimum = (decimal)(iMinimum - iExtra) / 1000;
+                            ((NumericUpDown)ctrName).Maximum = (decimal)(iMaximum - iExtra) / 1000;
                             result /= (Decimal)1000;
                             break;
                         case 4:
-                            ((NumericUpDown)ctrName).Minimum = (decimal)((iMinimum - iExtra) / 10000);
-                            ((NumericUpDown)ctrName).Maximum = (decimal)((iMaximum - iExtra) / 10000);
+                            ((NumericUpDown)ctrName).Minimum = (decimal)(iMinimum - iExtra) / 10000;
+                            ((NumericUpDown)ctrName).Maximum = (decimal)(iMaximum - iExtra) / 10000;
                             result /= (Decimal)10000;
                             break;
                     }
