@@ -86,14 +86,16 @@ namespace appRTU_LorleTec
             if (this.txtPassword.Text.Length == 4)
             {
                 int password = cp.GetPass(Convert.ToInt16(this.sPassword), 4);
-                if (Convert.ToInt16(this.txtPassword.Text) == password)
+                short typedPassword;
+                bool isNumber = short.TryParse(this.txtPassword.Text, out typedPassword);
+                if (isNumber && typedPassword == password)
                 {
                     this.pbxTickPassword.Image = Properties.Resources.Tick_OK_circle_21x21;
                     this.pbxTickPassword.Visible = true;
                     this.txtPassword1.Enabled = true;
                     this.txtPassword1.Focus();
                 }
-                if (Convert.ToInt16(this.txtPassword.Text) != password)
+                if (!isNumber || typedPassword != password)
                 {
                     this.pbxTickPassword.Image = Properties.Resources.Tick_Cancel_circle_21x21;
                     this.pbxTickPassword.Visible = true;
@@ -153,6 +155,7 @@ namespace appRTU_LorleTec
             if (this.txtPassword2.Text.Length != 4)
             {
                 this.pbxTickEnter.Visible = false;
+                this.btnOK.Enabled = false;
             }
         }
 

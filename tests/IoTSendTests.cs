@@ -240,21 +240,36 @@ namespace appRTU_LorleTec.Tests
             {
                 string old = Get<string>(form, "sPasswordSave"), changed = ((int.Parse(old) + 1111) % 10000).ToString("D4");
                 long mark = LogMark();
+                bool newPasswordByLetters = true, okWhenShortened = true;
                 Assert.Equal(new[] { Text("TransmissaoSucesso") }, IoT.Answering(() => Get<Button>(form, "btnPassword").PerformClick(), d =>
                 {
+                    // Letters are a wrong current password (an error thrown leaves the flag set);
+                    // a shortened repeat turns OK off.
+                    try
+                    {
+                        Rtu2.Find<MaskedTextBox>(d, "txtPassword").Text = "abcd";
+                        newPasswordByLetters = Rtu2.Find<MaskedTextBox>(d, "txtPassword1").Enabled;
+                    }
+                    catch (FormatException) { }
                     Rtu2.Find<MaskedTextBox>(d, "txtPassword").Text = old;
                     Rtu2.Find<MaskedTextBox>(d, "txtPassword1").Text = changed;
                     Rtu2.Find<MaskedTextBox>(d, "txtPassword2").Text = changed;
+                    Rtu2.Find<MaskedTextBox>(d, "txtPassword2").Text = changed.Substring(0, 3);
+                    okWhenShortened = Rtu2.Find<Button>(d, "btnOK").Enabled;
+                    Rtu2.Find<MaskedTextBox>(d, "txtPassword2").Text = changed;
                     Rtu2.Find<Button>(d, "btnOK").PerformClick();
                 }).Select(s => s.Trim()));
+                Assert.False(newPasswordByLetters);
+                Assert.False(okWhenShortened);
                 Assert.Contains("password set to " + int.Parse(changed), LogSince(mark));
                 Assert.Equal(int.Parse(changed).ToString(), Get<TextBox>(form, "txtPassword").Text);
                 Assert.Equal(new[] { Text("TransmissaoSucesso") }, Tx(form, changed));
             });
         }
 
-        // The dialog shows the unit's time (the stand-in starts at 01/01/2026 08:00), sets it to the
-        // PC's, and shows the new time when opened again.
+        // The dialog shows the unit's time (the stand-in starts at 25/01/2026 08:00), also in
+        // English, whose dates are month first; sets it to the PC's, and shows the new time when
+        // opened again.
         [Fact]
         public void TheClockDialogSetsTheUnitsClock()
         {
