@@ -278,9 +278,9 @@ namespace appRTU_LorleTec
                                         bVerifyPack[4] = true;
 
                                         i = 0;
-                                        // Inside this block the version is always at least 2.00,
-                                        // so the chain always goes on to command 26.
-                                        if (ftSoftwareVersion >= 2.00f) { iComando = 26; continue; }
+                                        // Units older than 2.01 stop here, and block 5 is marked
+                                        // done without being read.
+                                        if (ftSoftwareVersion >= 2.01f) { iComando = 26; continue; }
                                         else bVerifyPack[5] = true;
                                     }
 
