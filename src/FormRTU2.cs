@@ -377,8 +377,6 @@ namespace appRTU_LorleTec
                             {
                                 if (i >= 159 && i <= 222) listDataToRead09.Add(_DadosDoArquivo[i]);
                             }
-
-                            i++;
                         }
 
                         // All ten flags are set because the defaults stand in for a full device
