@@ -109,10 +109,10 @@ namespace appRTU_LorleTec.Forms
             //Title Is a chart class so you need to explicitly tell what Title should be used
             System.Windows.Forms.DataVisualization.Charting.Title t = new System.Windows.Forms.DataVisualization.Charting.Title();
             t.Font = new System.Drawing.Font("Verdana", 16, FontStyle.Bold);
-            // This needs at least one row in dtAI, or it throws. It also takes the first 10
+            // When dtAI has no rows the date is left out of the title. It also takes the first 10
             // characters of the date text, which assumes a culture whose date part is exactly 10
             // characters long.
-            t.Text = mTR("EntradaAnalogica") + " do dia " + dtAI.Rows[0]["DT"].ToString().Substring(0, 10);
+            t.Text = mTR("EntradaAnalogica") + (dtAI.Rows.Count > 0 ? " do dia " + dtAI.Rows[0]["DT"].ToString().Substring(0, 10) : "");
 
             //Add the Title in the Chart
             chart.Titles.Add(t);
