@@ -277,13 +277,22 @@ namespace appRTU_LorleTec.Tests
             {
                 long mark = LogMark();
                 string shown = null;
+                ClassLanguages.ChangeCulture(null, "en-US");
+                try
+                {
+                    Assert.Empty(IoT.Answering(() => Get<Button>(form, "btnCC").PerformClick(), d =>
+                    {
+                        shown = Rtu2.Find<Label>(d, "lblEquipmentDT").Text;
+                        Rtu2.Find<Button>(d, "btnOK").PerformClick();
+                    }));
+                }
+                finally { ClassLanguages.ChangeCulture(null, "pt-BR"); }
+                Assert.StartsWith("25/01/2026 08:00:", shown);
                 Assert.Equal(new[] { Text("TransmissaoSucesso") }, IoT.Answering(() => Get<Button>(form, "btnCC").PerformClick(), d =>
                 {
-                    shown = Rtu2.Find<Label>(d, "lblEquipmentDT").Text;
                     Rtu2.Find<Button>(d, "btnUpdateNow").PerformClick();
                     Rtu2.Find<Button>(d, "btnOK").PerformClick();
                 }));
-                Assert.StartsWith("01/01/2026 08:00:", shown);
                 // Command 99: the equipment, 1 (set), then the date and time.
                 Assert.Contains("req C8 63 08 98 01 " + DateTime.Now.Day.ToString("X2") + " " + DateTime.Now.Month.ToString("X2"), LogSince(mark));
                 Assert.Empty(IoT.Answering(() => Get<Button>(form, "btnCC").PerformClick(), d =>

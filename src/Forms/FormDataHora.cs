@@ -120,9 +120,9 @@ namespace appRTU_LorleTec.Forms
                     string sMinute = Convert.ToInt16(lstData[6], 2).ToString();
                     string sSecond = Convert.ToInt16(lstData[7], 2).ToString();
                     string sMountDate = sDay + "/" + sMonth + "/" + sYear + " " + sHour + ":" + sMinute + ":" + sSecond;
-                    // Parsed with the current UI culture, so whether the first part is read as day
-                    // or month depends on that culture.
-                    dateTimeEquipment = Convert.ToDateTime(sMountDate, System.Globalization.CultureInfo.CurrentUICulture);
+                    // Parsed with a fixed day-first pattern, so the first part is always the day
+                    // whatever the culture.
+                    dateTimeEquipment = DateTime.ParseExact(sMountDate, "d/M/y H:m:s", System.Globalization.CultureInfo.InvariantCulture);
                     lblEquipmentDT.Text = dateTimeEquipment.ToString("dd/MM/yyyy hh:mm:ss [ dddd ]", ci);
                 }
 
@@ -205,7 +205,7 @@ namespace appRTU_LorleTec.Forms
                     string sMinute = cm.IArrayStatus[6].ToString();
                     string sSecond = cm.IArrayStatus[7].ToString();
                     string sMountDate = sDay + "/" + sMonth + "/" + sYear + " " + sHour + ":" + sMinute + ":" + sSecond;
-                    dateTimeEquipment = Convert.ToDateTime(sMountDate, System.Globalization.CultureInfo.CurrentUICulture);
+                    dateTimeEquipment = DateTime.ParseExact(sMountDate, "d/M/y H:m:s", System.Globalization.CultureInfo.InvariantCulture);
                     lblEquipmentDT.Text = dateTimeEquipment.ToString("dd/MM/yyyy hh:mm:ss [ dddd ]", ci);
                 }
             }

@@ -78,7 +78,7 @@ static class RtuDevice
     static int password = 0x0D0D;
     static string clock = "not set";
     // The IoT unit's clock: the time it was last set to, and when; it goes on from there.
-    static DateTime iotClock = new DateTime(2026, 1, 1, 8, 0, 0), iotClockSetAt = DateTime.Now;
+    static DateTime iotClock = new DateTime(2026, 1, 25, 8, 0, 0), iotClockSetAt = DateTime.Now;
 
     static byte[] Part1() { var b = new byte[32]; for (int i = 16; i < 24; i++) b[i] = 5; return b; }
 
