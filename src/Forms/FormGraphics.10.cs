@@ -173,9 +173,9 @@ namespace appRTU_LorleTec.Forms
             int SetWidth = (Size.Width - iSizeWidthForm) / 2;
             // Each resize moves the panel by half of the change in form size, which keeps it
             // centred. Example: if the form grows from 800 to 900 wide, SetWidth is 50 and the
-            // panel moves 50 pixels right, plus 2.
+            // panel moves 50 pixels right.
             int SetHeight = (Size.Height - iSizeHeightForm) / 2;
-            pnlBottonData.Location = new Point((iLocationWidthPanel + SetWidth) + 2, iLocationHeightPanel + SetHeight);
+            pnlBottonData.Location = new Point(iLocationWidthPanel + SetWidth, iLocationHeightPanel + SetHeight);
 
             //Guarda variáveis novas de localização dos objetos
             iSizeWidthForm = Width;
