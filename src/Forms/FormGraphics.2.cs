@@ -443,8 +443,8 @@ namespace appRTU_LorleTec.Forms
             // "23", giving sFile\DataLTG23.csv.
             string sAno = sTargetYear.Substring(2, 2);
             String sPathCSV = sFile + sPastaCSV + sAno + ".csv";
-            // With no cache for the year, the raw card files are parsed and a cache is written.
-            // Otherwise, the cache is read into the hour table.
+            // With no cache for the year, the raw card files are parsed and a cache is written
+            // first. The cache is then read into the hour table.
             bool csvExist = File.Exists(sPathCSV);
 
             if (!csvExist)
@@ -483,6 +483,7 @@ namespace appRTU_LorleTec.Forms
                                     // read on blank or header lines.
                                     if (sLinhaExcel.IndexOf(',', 0) == -1 || sLinhaExcel.Length < 3) continue;
                                     string[] sLinha = sLinhaExcel.Split(',');
+                                    if (sLinha.Length < 4) continue;
                                     DateTime dtDataHora = cm.makeConvertDateTimeNewParametersMicroSDCard(sLinha[3]);
                                     // Characters 8 to 9 of the short date are the two-digit year
                                     // under a dd/MM/yyyy format. Records from other years are
@@ -548,6 +549,7 @@ namespace appRTU_LorleTec.Forms
                         // harmless.
                         outputFile.Close();
                     }
+                    ShowProgressBarNewMethod_LT(o);
 
                 }
                 catch (Exception ex)
