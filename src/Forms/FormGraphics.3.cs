@@ -112,10 +112,10 @@ namespace appRTU_LorleTec.Forms
 
                             while ((line = sr.ReadLine()) != null)
                             {
-                                string[] split = line.Split(',');
+                                string[] split = line.Split('|');
                                 // Cached rows use the same four-field layout as the device files:
                                 // code, two values and date.
-                                if (Convert.ToInt32(split[0]) >= 71 || (Convert.ToInt32(split[0]) >= 73 && Convert.ToInt32(split[0]) <= 76))
+                                if (Convert.ToInt32(split[0]) == 71 || (Convert.ToInt32(split[0]) >= 73 && Convert.ToInt32(split[0]) <= 76))
                                 {
                                     int _recording_status = Convert.ToInt32(split[0]);
                                     decimal _log_val1 = Convert.ToDecimal(split[1]);
@@ -351,12 +351,13 @@ namespace appRTU_LorleTec.Forms
                 }
 
                 int iRows = ds.Tables["LogEscolhidoLE"].Rows.Count;
+                DataTable dtLido = ds.Tables["LogEscolhidoLE"].Copy();
                 if (ds.Tables["LogEscolhidoLE"].Rows.Count > 0) { ds.Tables["LogEscolhidoLE"].Rows.Clear(); }
                 for (int i = 0; i < iRows; i++)
                 {
-                    int _address = Convert.ToInt32(ds.Tables["LogEscolhidoLE"].Rows[i]["Endereco"]);
-                    int _val = Convert.ToInt16(ds.Tables["LogEscolhidoLE"].Rows[i]["ValorAtual"]);
-                    DateTime _hora = Convert.ToDateTime(ds.Tables["LogEscolhidoLE"].Rows[i]["DataHora"].ToString());
+                    int _address = Convert.ToInt32(dtLido.Rows[i]["Endereco"]);
+                    int _val = Convert.ToInt16(dtLido.Rows[i]["ValorAtual"]);
+                    DateTime _hora = Convert.ToDateTime(dtLido.Rows[i]["DataHora"].ToString());
                     for (int j = 0; j < dicDecToBin[_address]; j++)
                     {
                         string convertedString = Convert.ToString(Convert.ToInt32(_val), 2).PadLeft(8, '0');
@@ -408,7 +409,7 @@ namespace appRTU_LorleTec.Forms
             btnCarregarDados.Enabled = false;
             rdbLE.Enabled = false;
             rdbLT.Enabled = false;
-            gpbCriterios.Enabled = rdbLT.Enabled ? true : false;
+            gpbCriterios.Enabled = rdbLT.Checked ? true : false;
             gpbApresentacao.Enabled = true;
             grbComandos.Enabled = true;
             btnGrafico.Enabled = false;
@@ -549,7 +550,7 @@ namespace appRTU_LorleTec.Forms
                             string line;
                             while ((line = sr.ReadLine()) != null)
                             {
-                                string[] split = line.Split(',');
+                                string[] split = line.Split('|');
                                 // This uses the same code set as the write path, so rows written
                                 // to the cache are read back.
                                 if ((Convert.ToInt32(split[0]) >= 49 && Convert.ToInt32(split[0]) <= 53) ||
