@@ -843,7 +843,7 @@ namespace appRTU_LorleTec.Forms
 
                 DateTime ghDay = Convert.ToDateTime(gh.Rows[i]["DataHora"].ToString().Substring(0, 16));
 
-                int iMaior = 0;
+                int iMaior = -1;
 
                 foreach (DataRow vndr_ in vndr)
 
@@ -857,8 +857,8 @@ namespace appRTU_LorleTec.Forms
 
                         // Characters 17 and 18 are the seconds. A reading replaces the slot value
                         // only when its seconds are higher than any seen before, so the latest
-                        // reading within the minute wins. iMaior starts at 0, so the first reading
-                        // taken only on second 00 is not written.
+                        // reading within the minute wins. iMaior starts at -1, so a reading taken
+                        // on second 00 is also written.
                         if (Convert.ToInt32(vndr_["DataHora"].ToString().Substring(17, 2)) > iMaior)
 
                         {
