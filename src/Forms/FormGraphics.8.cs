@@ -298,7 +298,7 @@ namespace appRTU_LorleTec.Forms
                         // two characters of the combo item. For example, "02/2024" gives 29.
                         int iDiaDeUmMes = DateTime.DaysInMonth(Convert.ToInt16(lblAno.Text), Convert.ToInt16(cmbMes.SelectedItem.ToString().Substring(0, 2)));
                         // The window end is the first day of the next month at 00:00. The
-                        // inclusive test lets a reading at exactly that instant through.
+                        // exclusive test keeps a reading at exactly that instant out.
                         DateTime dPeriodoFinal = Convert.ToDateTime(dPeriodoInicial.AddDays(iDiaDeUmMes).ToShortDateString());
 
                         // Loop through data rows to accumulate values
@@ -307,7 +307,7 @@ namespace appRTU_LorleTec.Forms
                             DataRow row = ds.Tables["GraficoHoras"].Rows[iLinha];
                             dDataHora = Convert.ToDateTime(row["DataHora"]);
 
-                            if (dPeriodoInicial <= dDataHora && dDataHora <= dPeriodoFinal &&
+                            if (dPeriodoInicial <= dDataHora && dDataHora < dPeriodoFinal &&
                                 dictEnderecos[(short)Convert.ToInt16(row["Endereco"])] == Convert.ToInt16(cmbVisualizar.SelectedIndex))
                             {
                                 if (isFirstTime)
