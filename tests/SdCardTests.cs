@@ -112,6 +112,15 @@ namespace appRTU_LorleTec.Tests
                     return true;
                 });
 
+                // A unit with no day collected yet: the dialog opens with nothing to choose.
+                var none = new FormGraphicsSetup { INumeroSerie = 43 };
+                Answering(() => none.ShowDialog(), dialog =>
+                {
+                    lists.Add(Find<ComboBox>(none, "cmbChartYear").Items.Cast<object>().ToArray());
+                    none.Close();
+                    return true;
+                });
+                Assert.Empty(lists[3]);
                 Assert.Equal(new object[] { 2024 }, lists[0]);
                 Assert.Equal(new object[] { 5 }, lists[1]);
                 Assert.Equal(new object[] { 15, 16 }, lists[2].OrderBy(d => d));  // in the folder's order

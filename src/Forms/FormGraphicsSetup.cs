@@ -75,7 +75,9 @@ namespace appRTU_LorleTec.Forms {
             // The serial number is zero-padded to seven digits, e.g. 42 -> "N0000042".
             string str2 = "N" + this.iNumeroSerie.ToString().PadLeft(7, '0');
             this.sRootSource = str1 + str2 + "\\DATA\\AI\\";
-            this.fileArray = Directory.GetFiles(this.sRootSource, "*.RTU", SearchOption.AllDirectories);
+            this.fileArray = Directory.Exists(this.sRootSource)
+                ? Directory.GetFiles(this.sRootSource, "*.RTU", SearchOption.AllDirectories)
+                : new string[0];
             foreach (string str3 in this.fileArray) {
                 foreach (string str4 in Path.GetFileName(str3).Split('.')) {
                     // Only the file-name part starting with "LT" (any case) is kept, so each entry
@@ -170,9 +172,10 @@ namespace appRTU_LorleTec.Forms {
             string str2 = this.cmbChartMonth.SelectedItem.ToString().PadLeft(2, '0');
             string str3 = this.cmbChartDay.SelectedItem.ToString().PadLeft(2, '0');
             string str4 = "LT" + str1 + str2 + str3 + ".RTU";
-            // The file is looked up directly under the root, although the list was built from all
-            // subdirectories. A day found only in a subfolder will fail here.
-            string path = this.sRootSource + str4;
+            // The file is looked up among all files found under the root, including subdirectories,
+            // and falls back to the root itself.
+            string path = Array.Find(this.fileArray, f => string.Equals(Path.GetFileName(f), str4, StringComparison.OrdinalIgnoreCase))
+                ?? this.sRootSource + str4;
             int num = 0;
             // Each line must have at least five comma-separated fields: three 16-bit integers, a
             // decimal and an epoch value. A shorter or malformed line throws and stops the whole
