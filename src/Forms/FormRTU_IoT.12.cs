@@ -1158,7 +1158,7 @@ namespace appRTU_LorleTec.Forms
             this.txtWiFiPassword.ForeColor = System.Drawing.Color.DarkRed;
             this.txtWiFiPassword.Location = new System.Drawing.Point(1, 0);
             this.txtWiFiPassword.MaxLength = 41;
-            this.txtWiFiPassword.Multiline = true;
+            this.txtWiFiPassword.Multiline = false;
             this.txtWiFiPassword.Name = "txtWiFiPassword";
             this.txtWiFiPassword.PasswordChar = '●';
             this.txtWiFiPassword.Size = new System.Drawing.Size(357, 22);
