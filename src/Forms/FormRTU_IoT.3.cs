@@ -960,10 +960,10 @@ namespace appRTU_LorleTec.Forms
                     dvRTD_ENB = new DataView(ds.Tables["dtRTD"], rowFilter, "ID ASC", DataViewRowState.CurrentRows);
                     string sValue = string.Empty;
                     // The first row in ID order becomes bit 0. For example, ED "1", "1", "0" gives
-                    // "011", which is 3. An empty view leaves sValue empty, which Convert.ToInt16
-                    // with base 2 rejects.
+                    // "011", which is 3. An empty view sends no enable byte, so as with an empty
+                    // dtRTD only the slot number is sent.
                     foreach (DataRowView row in dvRTD_ENB) sValue = row["ED"].ToString() + sValue;
-                    dtTX.Rows.Add(makeLogRecordToTX(Convert.ToInt16(sValue, 2), iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtTX));
+                    if (dvRTD_ENB.Count > 0) dtTX.Rows.Add(makeLogRecordToTX(Convert.ToInt16(sValue, 2), iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtTX));
 
                     foreach (DataRowView row in dvRTD_ENB)
                     {
