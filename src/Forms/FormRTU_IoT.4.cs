@@ -309,7 +309,7 @@ public partial class FormRTU_IoT : Form
     /// </summary>
     private void dgvDI_SL1_CellClick(object sender, DataGridViewCellEventArgs e)
     {
-        if (e.ColumnIndex == dgvDI_SL1.Columns["RR"].Index)
+        if (e.ColumnIndex == dgvDI_SL1.Columns["RR"].Index && e.RowIndex >= 0)
         {
             sMsg = mTR("VoceDesejaExcluirEsteRegistro");
             if (MessageBox.Show(sMsg, mTR("Atencao"), MessageBoxButtons.YesNo,
@@ -343,7 +343,7 @@ public partial class FormRTU_IoT : Form
         {
             // While a row is being edited, clicks on another row's edit column are ignored, so
             // only one edit overlay is open at a time.
-            if (!bEditMode)
+            if (!bEditMode && e.RowIndex >= 0)
             {
                 MakeTheEdition_dgvDI_SL1(e.RowIndex);
             }
@@ -492,7 +492,8 @@ public partial class FormRTU_IoT : Form
 
     private void dgvDI_SL1_DoubleClick(object sender, EventArgs e)
     {
-        // Opens the editor without the bEditMode check that the edit column uses.
+        // Opens the editor with the same bEditMode check that the edit column uses.
+        if (bEditMode || dgvDI_SL1.CurrentRow == null) return;
         MakeTheEdition_dgvDI_SL1(dgvDI_SL1.CurrentRow.Index);
     }
 
@@ -502,7 +503,7 @@ public partial class FormRTU_IoT : Form
 
     private void dgvDI_SL2_CellClick(object sender, DataGridViewCellEventArgs e)
     {
-        if (e.ColumnIndex == dgvDI_SL2.Columns["RR"].Index)
+        if (e.ColumnIndex == dgvDI_SL2.Columns["RR"].Index && e.RowIndex >= 0)
         {
             sMsg = mTR("VoceDesejaExcluirEsteRegistro");
             if (MessageBox.Show(sMsg, mTR("Atencao"), MessageBoxButtons.YesNo,
@@ -532,7 +533,7 @@ public partial class FormRTU_IoT : Form
 
         if (e.ColumnIndex == dgvDI_SL2.Columns["ET"].Index)
         {
-            if (!bEditMode)
+            if (!bEditMode && e.RowIndex >= 0)
             {
                 MakeTheEdition_dgvDI_SL2(e.RowIndex);
             }
@@ -711,6 +712,7 @@ public partial class FormRTU_IoT : Form
 
     private void dgvDI_SL2_DoubleClick(object sender, EventArgs e)
     {
+        if (bEditMode || dgvDI_SL2.CurrentRow == null) return;
         MakeTheEdition_dgvDI_SL2(dgvDI_SL2.CurrentRow.Index);
     }
 
@@ -720,7 +722,7 @@ public partial class FormRTU_IoT : Form
 
     private void dgvDI_SL3_CellClick(object sender, DataGridViewCellEventArgs e)
     {
-        if (e.ColumnIndex == dgvDI_SL3.Columns["RR"].Index)
+        if (e.ColumnIndex == dgvDI_SL3.Columns["RR"].Index && e.RowIndex >= 0)
         {
             sMsg = mTR("VoceDesejaExcluirEsteRegistro");
             if (MessageBox.Show(sMsg, mTR("Atencao"), MessageBoxButtons.YesNo,
@@ -750,7 +752,7 @@ public partial class FormRTU_IoT : Form
 
         if (e.ColumnIndex == dgvDI_SL3.Columns["ET"].Index)
         {
-            if (!bEditMode)
+            if (!bEditMode && e.RowIndex >= 0)
             {
                 MakeTheEdition_dgvDI_SL3(e.RowIndex);
             }
