@@ -12,6 +12,7 @@ namespace appRTU_LorleTec.Forms
     {
         private void dgvDI_SL3_DoubleClick(object sender, EventArgs e)
         {
+            if (bEditMode || dgvDI_SL3.CurrentRow == null) return;
             MakeTheEdition_dgvDI_SL3(dgvDI_SL3.CurrentRow.Index);
         }
 
@@ -284,12 +285,12 @@ namespace appRTU_LorleTec.Forms
                 {
                     if ((( int) dr["IT"] == (int)cmbAI_IN.SelectedItem) && (( int) dr["CV"] == 0))
                     {
-                        if (dr["UN"] == "mA")
+                        if (dr["UN"].ToString() == "mA")
                         {
                             chkAI_CV.Checked = false;
                             lblAI_UN.Text = "mA";
                         }
-                        if (dr["UN"] == "Vdc")
+                        if (dr["UN"].ToString() == "Vdc")
                         {
                             chkAI_CV.Checked = true;
                             lblAI_UN.Text = "Vdc";
@@ -544,12 +545,12 @@ namespace appRTU_LorleTec.Forms
             {
                 if ((( int) dr["IT"] == (int)cmbAI_IN.SelectedItem) && (( int) dr["CV"] == 0))
                 {
-                    if (dr["UN"] == "mA")
+                    if (dr["UN"].ToString() == "mA")
                     {
                         chkAI_CV.Checked = false;
                         lblAI_UN.Text = "mA";
                     }
-                    if (dr["UN"] == "Vdc")
+                    if (dr["UN"].ToString() == "Vdc")
                     {
                         chkAI_CV.Checked = true;
                         lblAI_UN.Text = "Vdc";
@@ -807,6 +808,7 @@ namespace appRTU_LorleTec.Forms
 
         private void dgvAI_SL1_DoubleClick(object sender, EventArgs e)
         {
+            if (bEditMode || dgvAI_SL1.CurrentRow == null) return;
             MakeTheEdition_dgvAI_SL1(dgvAI_SL1.CurrentRow.Index);
         }
     }
