@@ -97,6 +97,9 @@ namespace appRTU_LorleTec.Forms
         #region dgvRTD_SL1
         private void dgvRTD_SL1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+                return;
+
             if (e.ColumnIndex == dgvRTD_SL1.Columns["RR"].Index)
             {
                 sMsg = mTR("VoceDesejaExcluirEsteRegistro");
@@ -235,13 +238,17 @@ namespace appRTU_LorleTec.Forms
         /// </summary>
         private void dgvRTD_SL1_DoubleClick(object sender, EventArgs e)
         {
-            MakeTheEdition_dgvRTD_SL1(dgvRTD_SL1.CurrentRow.Index);
+            if (dgvRTD_SL1.CurrentRow != null)
+                MakeTheEdition_dgvRTD_SL1(dgvRTD_SL1.CurrentRow.Index);
         }
         #endregion
 
         #region dgvRTD_SL2
         private void dgvRTD_SL2_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+                return;
+
             if (e.ColumnIndex == dgvRTD_SL2.Columns["RR"].Index)
             {
                 sMsg = mTR("VoceDesejaExcluirEsteRegistro");
@@ -439,13 +446,17 @@ namespace appRTU_LorleTec.Forms
         }
         private void dgvRTD_SL2_DoubleClick(object sender, EventArgs e)
         {
-            MakeTheEdition_dgvRTD_SL2(dgvRTD_SL2.CurrentRow.Index);
+            if (dgvRTD_SL2.CurrentRow != null)
+                MakeTheEdition_dgvRTD_SL2(dgvRTD_SL2.CurrentRow.Index);
         }
         #endregion
 
         #region dgvRTD_SL3
         private void dgvRTD_SL3_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+                return;
+
             if (e.ColumnIndex == dgvRTD_SL3.Columns["RR"].Index)
             {
                 sMsg = mTR("VoceDesejaExcluirEsteRegistro");
@@ -632,7 +643,8 @@ namespace appRTU_LorleTec.Forms
         }
         private void dgvRTD_SL3_DoubleClick(object sender, EventArgs e)
         {
-            MakeTheEdition_dgvRTD_SL3(dgvRTD_SL3.CurrentRow.Index);
+            if (dgvRTD_SL3.CurrentRow != null)
+                MakeTheEdition_dgvRTD_SL3(dgvRTD_SL3.CurrentRow.Index);
         }
         #endregion
 
