@@ -547,7 +547,7 @@ namespace appRTU_LorleTec.Forms
                         }
                     }
                 }
-                stNEW = stNEW.Remove(stNEW.Length - 1, 1) + "]}";
+                stNEW = stNEW.TrimEnd(',') + "]}";
 
                 //---- Concated
                 jsMain = JObject.Parse(stJSON);
