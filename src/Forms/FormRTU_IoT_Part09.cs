@@ -13,6 +13,7 @@ namespace appRTU_LorleTec.Forms
         /// </summary>
         private void dgvAI_SL2_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             if (e.ColumnIndex == this.dgvAI_SL2.Columns["RR"].Index)
             {
                 sMsg = mTR("VoceDesejaExcluirEsteRegistro");
@@ -382,7 +383,7 @@ namespace appRTU_LorleTec.Forms
 
         private void dgvAI_SL2_DoubleClick(object sender, EventArgs e)
         {
-            // CurrentRow can be null when the grid has no current row, and then this line throws.
+            if (bEditMode || dgvAI_SL2.CurrentRow == null) return;
             MakeTheEdition_dgvAI_SL2(dgvAI_SL2.CurrentRow.Index);
         }
     }
