@@ -13,7 +13,7 @@ namespace appRTU_LorleTec.Forms
         /// </summary>
         private void dgvAI_SL3_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == this.dgvAI_SL3.Columns["RR"].Index)
+            if (e.ColumnIndex == this.dgvAI_SL3.Columns["RR"].Index && e.RowIndex >= 0)
             {
                 sMsg = mTR("VoceDesejaExcluirEsteRegistro");
                 if (MessageBox.Show(sMsg, mTR("Atencao"),
@@ -49,7 +49,7 @@ namespace appRTU_LorleTec.Forms
                     this.dgvAI_SL3.ClearSelection();
                 }
             }
-            if (e.ColumnIndex == this.dgvAI_SL3.Columns["ED"].Index)
+            if (e.ColumnIndex == this.dgvAI_SL3.Columns["ED"].Index && e.RowIndex >= 0)
             {
                 if (!bEditMode)
                 {
@@ -332,6 +332,7 @@ namespace appRTU_LorleTec.Forms
 
         private void dgvAI_SL3_DoubleClick(object sender, EventArgs e)
         {
+            if (bEditMode || dgvAI_SL3.CurrentRow == null) return;
             MakeTheEdition_dgvAI_SL3(dgvAI_SL3.CurrentRow.Index);
         }
     }
