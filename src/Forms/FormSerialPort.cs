@@ -65,6 +65,7 @@ namespace appRTU_LorleTec.Forms
         private int iTypeTransmission = 1;         //Com RS485 quando tenho que mudar o equipamente para transmitir...
         private SerialPort port = new SerialPort("COM1", 9600, Parity.None, 8, StopBits.One);
         private bool isRunning = true;
+        private List<string> scannedPorts;
 
         public FormSerialPort()
         {
@@ -257,6 +258,7 @@ namespace appRTU_LorleTec.Forms
                 if (!TheListHasTheValueInTheTable(portNames)) // bool
                 {
                     CheckTheSerialPorts_Manual(portNames);              //Checa se existe equipemtnos na porta....
+                    scannedPorts = portNames;
 
                     BindingSource bindingSource = new BindingSource();
                     bindingSource.DataSource = dtSP;
@@ -271,10 +273,12 @@ namespace appRTU_LorleTec.Forms
         }
         private bool TheListHasTheValueInTheTable(List<string> lst)
         {
-            // Only the counts are compared, so replacing one port with another leaves the total
-            // unchanged and no rescan happens. A port whose reply matches no equipment adds no
-            // row, so the counts stay different and the scan repeats on the next pass.
-            return dtSP.Rows.Count == lst.Count;
+            // Before the first scan only the counts are compared. After that the port names are
+            // compared with those of the last scan, so a port whose reply matches no equipment
+            // is not probed again until the set of ports changes.
+            if (scannedPorts == null && dtSP.Rows.Count == lst.Count)
+                scannedPorts = lst;
+            return scannedPorts != null && scannedPorts.OrderBy(p => p).SequenceEqual(lst.OrderBy(p => p));
 
         }
         private void CheckTheSerialPorts_Manual(List<string> lst)
