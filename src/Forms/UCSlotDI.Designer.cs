@@ -44,7 +44,7 @@ namespace appRTU_LorleTec.Forms
             // cmbInNumber
             // 
             this.cmbInNumber.BackColor = System.Drawing.Color.FromArgb(240, 240, 240);
-            this.cmbInNumber.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cmbInNumber.DrawMode = System.Windows.Forms.DrawMode.Normal;
             this.cmbInNumber.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbInNumber.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmbInNumber.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F);
@@ -89,7 +89,7 @@ namespace appRTU_LorleTec.Forms
             // cmbSlotNumber
             // 
             this.cmbSlotNumber.BackColor = System.Drawing.Color.FromArgb(240, 240, 240);
-            this.cmbSlotNumber.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cmbSlotNumber.DrawMode = System.Windows.Forms.DrawMode.Normal;
             this.cmbSlotNumber.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbSlotNumber.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmbSlotNumber.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F);
