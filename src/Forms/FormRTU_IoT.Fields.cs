@@ -72,8 +72,8 @@ namespace appRTU_LorleTec.Forms
         private System.Windows.Forms.Panel originalPanel;
         private System.Windows.Forms.PictureBox originalPictureBox_CVT, originalPictureBox_LOG;
 
-        // Controls that InitializeComponent (FormRTU_IoT.10.cs) creates, in the order it creates
-        // them, less the 67 declared in FormRTU_IoT.7.cs.
+        // Controls that InitializeComponent (FormRTU_IoT.ControlCreation.Designer.cs) creates, in
+        // the order it creates them, less the 67 declared in FormRTU_IoT.Language.cs.
         private System.Windows.Forms.SplitContainer splitContainer1;
         private System.Windows.Forms.Label lblTitle;
         private System.Windows.Forms.PictureBox pbxLogo;

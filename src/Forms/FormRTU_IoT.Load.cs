@@ -24,8 +24,8 @@ namespace appRTU_LorleTec.Forms
             cm.existRegistry();
 
             // Corner grips are 10x10, grid rows 28 high, headers 40 (DI, RTD) or 50 (AI). Closing
-            // the AI window unsaved leaves the panel at 50 + 208 + 40 (FormRTU_IoT.5.cs), so 40 is
-            // the panel margin under a grid. pnlID starts expanded, as iID_EC 1 says.
+            // the AI window unsaved leaves the panel at 50 + 208 + 40
+            // (FormRTU_IoT.AnalogInputGrids.cs), so 40 is the panel margin under a grid. pnlID starts expanded, as iID_EC 1 says.
             iCorner = 10; iPadding = 10; iRowHeight = 28; iColumnHeaders = 40; iColumnHeadersAI = 50;
             iDifferenceAI = 40; iDifferenceRTD = 40; iID_EC = 1;
 
@@ -225,8 +225,9 @@ namespace appRTU_LorleTec.Forms
         }
 
         /// <summary>
-        /// Packet 202 into the TCP/IP fields, the inverse of part 203 (FormRTU_IoT.3.cs): 0 the
-        /// equipment, 1 and 2 the port (low byte first), 3-6 IP, 7-10 mask, 11-14 gateway.
+        /// Packet 202 into the TCP/IP fields, the inverse of part 203
+        /// (FormRTU_IoT.TransmitBlocks.cs): 0 the equipment, 1 and 2 the port (low byte first),
+        /// 3-6 IP, 7-10 mask, 11-14 gateway.
         /// </summary>
         private void btnRX_202(object sender, EventArgs e)
         {
