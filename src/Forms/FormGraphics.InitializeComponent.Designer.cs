@@ -518,7 +518,7 @@ namespace appRTU_LorleTec.Forms
             this.Name = "FormGraphics2";
             this.WindowState = FormWindowState.Maximized;
             this.Load += new EventHandler(this.FormGraphics_Load);
-            this.Resize += new EventHandler(this.FormGraphics2_Resize);
+            this.Resize += new EventHandler(this.FormGraphics_Resize);
             this.myPanel.ResumeLayout(false);
             this.pnlMovel.ResumeLayout(false);
             this.grbComandos.ResumeLayout(false);

@@ -12,7 +12,7 @@ namespace appRTU_LorleTec.Forms
 {
     public partial class FormGraphics : Form
     {
-        private void ShowProgressBarNewMethod_LE(object o)
+        private void LoadLogsLE(object o)
         {
             FormProgressBar form = o as FormProgressBar;
             string sDataType = "";
@@ -225,7 +225,7 @@ namespace appRTU_LorleTec.Forms
                 FormProgressBar form = new FormProgressBar();
                 // The worker is queued before ShowDialog. ShowDialog blocks this handler until the
                 // worker's final progress call or a cancel closes the dialog.
-                ThreadPool.QueueUserWorkItem(ShowProgressBarNewMethod_LT, form);
+                ThreadPool.QueueUserWorkItem(LoadLogsLT, form);
                 // On cancel, the selection handler is run again to bring the form back to its
                 // state for the selected device. Nothing below runs.
                 if (form.ShowDialog() == DialogResult.Cancel)

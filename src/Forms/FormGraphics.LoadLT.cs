@@ -300,7 +300,7 @@ namespace appRTU_LorleTec.Forms
                 // The worker is queued before ShowDialog. ShowDialog blocks this handler until the
                 // progress form closes, so the code after it runs only once loading has finished
                 // or been cancelled.
-                System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(ShowProgressBarNewMethod_LT), formProgress);
+                System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(LoadLogsLT), formProgress);
                 // On cancel, the controls disabled above stay disabled, and the year/month lists
                 // stay empty.
                 if (formProgress.ShowDialog() == DialogResult.Cancel)
@@ -327,7 +327,7 @@ namespace appRTU_LorleTec.Forms
                 cmbVisualizar.SelectedIndex = 0;
 
                 FormProgressBar formProgress = new FormProgressBar();
-                System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(ShowProgressBarNewMethod_LE), formProgress);
+                System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(LoadLogsLE), formProgress);
                 if (formProgress.ShowDialog() == DialogResult.Cancel)
                 {
                     System.Media.SystemSounds.Beep.Play();
@@ -423,7 +423,7 @@ namespace appRTU_LorleTec.Forms
         /// This runs on a thread-pool thread. Any access to the form's controls here reads state
         /// from off the UI thread. Progress updates go through Invoke.
         /// </summary>
-        private void ShowProgressBarNewMethod_LT(object o)
+        private void LoadLogsLT(object o)
         {
             // Verifica se o arquivo CSV existe (Ini)
             string sPastaCSV = "";
@@ -549,7 +549,7 @@ namespace appRTU_LorleTec.Forms
                         // harmless.
                         outputFile.Close();
                     }
-                    ShowProgressBarNewMethod_LT(o);
+                    LoadLogsLT(o);
 
                 }
                 catch (Exception ex)

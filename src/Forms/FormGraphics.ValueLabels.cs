@@ -164,7 +164,7 @@ namespace appRTU_LorleTec.Forms
         }
 
         //EVENTO: Evento FormGraphics_Resize
-        private void FormGraphics2_Resize(object sender, EventArgs e)
+        private void FormGraphics_Resize(object sender, EventArgs e)
         {
             //Redimenciona o tamanho do gráfico
             chtGraph.Size = new Size(Size.Width - 14, Size.Height - 78);
