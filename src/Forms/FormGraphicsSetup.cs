@@ -22,13 +22,13 @@ namespace appRTU_LorleTec.Forms {
         private DataTable dtAI = new DataTable();
         private IContainer components = null;
         private Panel panel1;
-        private Label lblSlot2_DO_DI;
+        private Label lblPeriodo;
         private PictureBox pictureBox23;
-        private Label lblDO_AL_SL1;
+        private Label lblAno;
         private ComboBox cmbChartDay;
-        private Label label2;
+        private Label lblDia;
         private ComboBox cmbChartMonth;
-        private Label label1;
+        private Label lblMes;
         private ComboBox cmbChartYear;
         private Button btnCreationChart;
 
@@ -71,20 +71,20 @@ namespace appRTU_LorleTec.Forms {
         private void makeFilesList() {
             // FormSearchForData copies the cards' AI logs under the registry Path (C:\Electron by
             // default), so they are read from there.
-            string str1 = cm.readRegistry("Path") + "\\RTU\\";
+            string sRtuFolder = cm.readRegistry("Path") + "\\RTU\\";
             // The serial number is zero-padded to seven digits, e.g. 42 -> "N0000042".
-            string str2 = "N" + this.iNumeroSerie.ToString().PadLeft(7, '0');
-            this.sRootSource = str1 + str2 + "\\DATA\\AI\\";
+            string sSerialFolder = "N" + this.iNumeroSerie.ToString().PadLeft(7, '0');
+            this.sRootSource = sRtuFolder + sSerialFolder + "\\DATA\\AI\\";
             this.fileArray = Directory.Exists(this.sRootSource)
                 ? Directory.GetFiles(this.sRootSource, "*.RTU", SearchOption.AllDirectories)
                 : new string[0];
-            foreach (string str3 in this.fileArray) {
-                foreach (string str4 in Path.GetFileName(str3).Split('.')) {
+            foreach (string sFile in this.fileArray) {
+                foreach (string sNamePart in Path.GetFileName(sFile).Split('.')) {
                     // Only the file-name part starting with "LT" (any case) is kept, so each entry
                     // looks like "LT" + two-digit year + month + day, e.g. "LT250510". A part
                     // shorter than two characters makes Substring throw.
-                    if (str4.Substring(0, 2).ToUpper() == "LT") {
-                        this.lstFiles.Add(str4);
+                    if (sNamePart.Substring(0, 2).ToUpper() == "LT") {
+                        this.lstFiles.Add(sNamePart);
                         break;
                     }
                 }
@@ -99,11 +99,11 @@ namespace appRTU_LorleTec.Forms {
             foreach (string lstFile in this.lstFiles) {
                 // Characters 2-3 of the file name are a two-digit year; adding 2000 assumes every
                 // log is from the 2000s.
-                int num = Convert.ToInt32(lstFile.Substring(2, 2));
+                int iYear = Convert.ToInt32(lstFile.Substring(2, 2));
                 // Several days share a year, so each year is added to the combo only once.
-                if (!intList.Contains(num)) {
-                    intList.Add(num);
-                    this.cmbChartYear.Items.Add(2000 + num);
+                if (!intList.Contains(iYear)) {
+                    intList.Add(iYear);
+                    this.cmbChartYear.Items.Add(2000 + iYear);
                 }
             }
         }
@@ -116,12 +116,12 @@ namespace appRTU_LorleTec.Forms {
             this.btnCreationChart.Enabled = false;
             List<int> intList = new List<int>();
             foreach (string lstFile in this.lstFiles) {
-                int num1 = 2000 + Convert.ToInt32(lstFile.Substring(2, 2));
-                int num2 = Convert.ToInt32(lstFile.Substring(4, 2));
-                if (num1 == Convert.ToInt16(this.cmbChartYear.SelectedItem)
-                    && !intList.Contains(num2)) {
-                    intList.Add(num2);
-                    this.cmbChartMonth.Items.Add(num2);
+                int iYear = 2000 + Convert.ToInt32(lstFile.Substring(2, 2));
+                int iMonth = Convert.ToInt32(lstFile.Substring(4, 2));
+                if (iYear == Convert.ToInt16(this.cmbChartYear.SelectedItem)
+                    && !intList.Contains(iMonth)) {
+                    intList.Add(iMonth);
+                    this.cmbChartMonth.Items.Add(iMonth);
                 }
             }
         }
@@ -132,16 +132,16 @@ namespace appRTU_LorleTec.Forms {
             this.btnCreationChart.Enabled = false;
             List<int> intList = new List<int>();
             foreach (string lstFile in this.lstFiles) {
-                int num1 = 2000 + Convert.ToInt32(lstFile.Substring(2, 2));
-                int num2 = Convert.ToInt32(lstFile.Substring(4, 2));
-                int num3 = Convert.ToInt32(lstFile.Substring(6, 2));
+                int iYear = 2000 + Convert.ToInt32(lstFile.Substring(2, 2));
+                int iMonth = Convert.ToInt32(lstFile.Substring(4, 2));
+                int iDay = Convert.ToInt32(lstFile.Substring(6, 2));
                 // The years are compared as 16-bit values, which is enough for 2000 + a two-digit
                 // year.
-                if (num1 == Convert.ToInt16(this.cmbChartYear.SelectedItem) &&
-                    num2 == Convert.ToInt16(this.cmbChartMonth.SelectedItem)
-                    && !intList.Contains(num3)) {
-                    intList.Add(num3);
-                    this.cmbChartDay.Items.Add(num3);
+                if (iYear == Convert.ToInt16(this.cmbChartYear.SelectedItem) &&
+                    iMonth == Convert.ToInt16(this.cmbChartMonth.SelectedItem)
+                    && !intList.Contains(iDay)) {
+                    intList.Add(iDay);
+                    this.cmbChartDay.Items.Add(iDay);
                 }
             }
         }
@@ -168,27 +168,27 @@ namespace appRTU_LorleTec.Forms {
             formChart.FormBorderStyle = FormBorderStyle.Sizable;
             // The year combo holds 2000 + the two-digit file year, so subtracting 2000 rebuilds
             // the file name, e.g. 2025 -> "25" -> "LT250510.RTU".
-            string str1 = (Convert.ToInt32(this.cmbChartYear.SelectedItem) - 2000).ToString().PadLeft(2, '0');
-            string str2 = this.cmbChartMonth.SelectedItem.ToString().PadLeft(2, '0');
-            string str3 = this.cmbChartDay.SelectedItem.ToString().PadLeft(2, '0');
-            string str4 = "LT" + str1 + str2 + str3 + ".RTU";
+            string sYear = (Convert.ToInt32(this.cmbChartYear.SelectedItem) - 2000).ToString().PadLeft(2, '0');
+            string sMonth = this.cmbChartMonth.SelectedItem.ToString().PadLeft(2, '0');
+            string sDay = this.cmbChartDay.SelectedItem.ToString().PadLeft(2, '0');
+            string sFileName = "LT" + sYear + sMonth + sDay + ".RTU";
             // The file is looked up among all files found under the root, including subdirectories,
             // and falls back to the root itself.
-            string path = Array.Find(this.fileArray, f => string.Equals(Path.GetFileName(f), str4, StringComparison.OrdinalIgnoreCase))
-                ?? this.sRootSource + str4;
-            int num = 0;
+            string path = Array.Find(this.fileArray, f => string.Equals(Path.GetFileName(f), sFileName, StringComparison.OrdinalIgnoreCase))
+                ?? this.sRootSource + sFileName;
+            int iId = 0;
             // Each line must have at least five comma-separated fields: three 16-bit integers, a
             // decimal and an epoch value. A shorter or malformed line throws and stops the whole
             // load.
-            foreach (string readAllLine in File.ReadAllLines(path)) {
-                string[] strArray = readAllLine.Split(',');
-                int int16_1 = (int)Convert.ToInt16(strArray[0]);
-                int int16_2 = (int)Convert.ToInt16(strArray[1]);
-                int int16_3 = (int)Convert.ToInt16(strArray[2]);
-                Decimal int16_4 = (Decimal)Convert.ToDecimal(strArray[3]);
-                DateTime dateTime = Convert.ToDateTime(cm.epoch2string(strArray[4]));
+            foreach (string sLine in File.ReadAllLines(path)) {
+                string[] sFields = sLine.Split(',');
+                int iSlot = Convert.ToInt16(sFields[0]);
+                int iInput = Convert.ToInt16(sFields[1]);
+                int iCode = Convert.ToInt16(sFields[2]);
+                Decimal dValue = Convert.ToDecimal(sFields[3]);
+                DateTime dateTime = Convert.ToDateTime(cm.epoch2string(sFields[4]));
                 // The ID restarts at 0 for every chart and counts lines in file order.
-                this.dtAI.Rows.Add((object)(num++), (object)int16_1, (object)int16_2, (object)int16_3, (object)int16_4, (object)dateTime);
+                this.dtAI.Rows.Add(iId++, iSlot, iInput, iCode, dValue, dateTime);
             }
             // The chart receives this form's own table, not a copy. It is cleared only after the
             // modal dialog closes, so the next click starts from an empty table.
@@ -211,10 +211,10 @@ namespace appRTU_LorleTec.Forms {
             StringFormat format = new StringFormat();
             format.LineAlignment = StringAlignment.Center;
             format.Alignment = StringAlignment.Center;
-            Brush brush = (Brush)new SolidBrush(comboBox.ForeColor);
+            Brush brush = new SolidBrush(comboBox.ForeColor);
             if ((e.State & DrawItemState.Selected) == DrawItemState.Selected)
-                brush = (Brush)SystemBrushes.HighlightText;
-            e.Graphics.DrawString( comboBox.Items[e.Index].ToString(), comboBox.Font, brush, (RectangleF)e.Bounds, format);
+                brush = SystemBrushes.HighlightText;
+            e.Graphics.DrawString( comboBox.Items[e.Index].ToString(), comboBox.Font, brush, e.Bounds, format);
         }
 
         private string mTR(string sStr) {
@@ -248,26 +248,26 @@ namespace appRTU_LorleTec.Forms {
             this.panel1 = new Panel();
             this.btnCreationChart = new Button();
             this.cmbChartDay = new ComboBox();
-            this.label2 = new Label();
+            this.lblDia = new Label();
             this.cmbChartMonth = new ComboBox();
-            this.label1 = new Label();
+            this.lblMes = new Label();
             this.cmbChartYear = new ComboBox();
-            this.lblDO_AL_SL1 = new Label();
+            this.lblAno = new Label();
             this.pictureBox23 = new PictureBox();
-            this.lblSlot2_DO_DI = new Label();
+            this.lblPeriodo = new Label();
             this.panel1.SuspendLayout();
             ((ISupportInitialize)this.pictureBox23).BeginInit();
             this.SuspendLayout();
             this.panel1.BackColor = Color.White;
-            this.panel1.Controls.Add( (Control)this.btnCreationChart);
-            this.panel1.Controls.Add( (Control)this.cmbChartDay);
-            this.panel1.Controls.Add( (Control)this.label2);
-            this.panel1.Controls.Add( (Control)this.cmbChartMonth);
-            this.panel1.Controls.Add( (Control)this.label1);
-            this.panel1.Controls.Add( (Control)this.cmbChartYear);
-            this.panel1.Controls.Add( (Control)this.lblDO_AL_SL1);
-            this.panel1.Controls.Add( (Control)this.pictureBox23);
-            this.panel1.Controls.Add( (Control)this.lblSlot2_DO_DI);
+            this.panel1.Controls.Add(this.btnCreationChart);
+            this.panel1.Controls.Add(this.cmbChartDay);
+            this.panel1.Controls.Add(this.lblDia);
+            this.panel1.Controls.Add(this.cmbChartMonth);
+            this.panel1.Controls.Add(this.lblMes);
+            this.panel1.Controls.Add(this.cmbChartYear);
+            this.panel1.Controls.Add(this.lblAno);
+            this.panel1.Controls.Add(this.pictureBox23);
+            this.panel1.Controls.Add(this.lblPeriodo);
             this.panel1.Location = new Point(12, 12);
             this.panel1.Name = "panel1";
             this.panel1.Size = new Size(360, 180);
@@ -306,17 +306,17 @@ namespace appRTU_LorleTec.Forms {
             this.cmbChartDay.TabIndex = 453;
             this.cmbChartDay.DrawItem += new DrawItemEventHandler(this.cmbChartYear_DrawItem);
             this.cmbChartDay.SelectedIndexChanged += new EventHandler(this.cmbChartDay_SelectedIndexChanged);
-            this.label2.BackColor = Color.White;
-            this.label2.Font = new Font("Verdana", 9.75f, FontStyle.Bold);
-            this.label2.ForeColor = SystemColors.WindowText;
-            this.label2.ImeMode = ImeMode.NoControl;
-            this.label2.Location = new Point(7, 87);
-            this.label2.Name = "label2";
-            this.label2.Padding = new Padding(4, 0, 0, 0);
-            this.label2.Size = new Size(64, 26);
-            this.label2.TabIndex = 452;
-            this.label2.Text = "Dia";
-            this.label2.TextAlign = ContentAlignment.MiddleRight;
+            this.lblDia.BackColor = Color.White;
+            this.lblDia.Font = new Font("Verdana", 9.75f, FontStyle.Bold);
+            this.lblDia.ForeColor = SystemColors.WindowText;
+            this.lblDia.ImeMode = ImeMode.NoControl;
+            this.lblDia.Location = new Point(7, 87);
+            this.lblDia.Name = "lblDia";
+            this.lblDia.Padding = new Padding(4, 0, 0, 0);
+            this.lblDia.Size = new Size(64, 26);
+            this.lblDia.TabIndex = 452;
+            this.lblDia.Text = "Dia";
+            this.lblDia.TextAlign = ContentAlignment.MiddleRight;
             this.cmbChartMonth.BackColor = Color.FromArgb(240, 240, 240);
             this.cmbChartMonth.DrawMode = DrawMode.OwnerDrawFixed;
             this.cmbChartMonth.DropDownStyle = ComboBoxStyle.DropDownList;
@@ -334,17 +334,17 @@ namespace appRTU_LorleTec.Forms {
             this.cmbChartMonth.TabIndex = 451;
             this.cmbChartMonth.DrawItem += new DrawItemEventHandler(this.cmbChartYear_DrawItem);
             this.cmbChartMonth.SelectedIndexChanged += new EventHandler(this.cmbChartMonth_SelectedIndexChanged);
-            this.label1.BackColor = Color.White;
-            this.label1.Font = new Font("Verdana", 9.75f, FontStyle.Bold);
-            this.label1.ForeColor = SystemColors.WindowText;
-            this.label1.ImeMode = ImeMode.NoControl;
-            this.label1.Location = new Point(7, 61);
-            this.label1.Name = "label1";
-            this.label1.Padding = new Padding(4, 0, 0, 0);
-            this.label1.Size = new Size(64, 26);
-            this.label1.TabIndex = 450;
-            this.label1.Text = "Mês";
-            this.label1.TextAlign = ContentAlignment.MiddleRight;
+            this.lblMes.BackColor = Color.White;
+            this.lblMes.Font = new Font("Verdana", 9.75f, FontStyle.Bold);
+            this.lblMes.ForeColor = SystemColors.WindowText;
+            this.lblMes.ImeMode = ImeMode.NoControl;
+            this.lblMes.Location = new Point(7, 61);
+            this.lblMes.Name = "lblMes";
+            this.lblMes.Padding = new Padding(4, 0, 0, 0);
+            this.lblMes.Size = new Size(64, 26);
+            this.lblMes.TabIndex = 450;
+            this.lblMes.Text = "Mês";
+            this.lblMes.TextAlign = ContentAlignment.MiddleRight;
             this.cmbChartYear.BackColor = Color.FromArgb(240, 240, 240);
             this.cmbChartYear.DrawMode = DrawMode.OwnerDrawFixed;
             this.cmbChartYear.DropDownStyle = ComboBoxStyle.DropDownList;
@@ -362,17 +362,17 @@ namespace appRTU_LorleTec.Forms {
             this.cmbChartYear.TabIndex = 449;
             this.cmbChartYear.DrawItem += new DrawItemEventHandler(this.cmbChartYear_DrawItem);
             this.cmbChartYear.SelectedIndexChanged += new EventHandler(this.cmbChartYear_SelectedIndexChanged);
-            this.lblDO_AL_SL1.BackColor = Color.White;
-            this.lblDO_AL_SL1.Font = new Font("Verdana", 9.75f, FontStyle.Bold);
-            this.lblDO_AL_SL1.ForeColor = SystemColors.WindowText;
-            this.lblDO_AL_SL1.ImeMode = ImeMode.NoControl;
-            this.lblDO_AL_SL1.Location = new Point(7, 35);
-            this.lblDO_AL_SL1.Name = "lblDO_AL_SL1";
-            this.lblDO_AL_SL1.Padding = new Padding(4, 0, 0, 0);
-            this.lblDO_AL_SL1.Size = new Size(64, 26);
-            this.lblDO_AL_SL1.TabIndex = 448;
-            this.lblDO_AL_SL1.Text = "Ano";
-            this.lblDO_AL_SL1.TextAlign = ContentAlignment.MiddleRight;
+            this.lblAno.BackColor = Color.White;
+            this.lblAno.Font = new Font("Verdana", 9.75f, FontStyle.Bold);
+            this.lblAno.ForeColor = SystemColors.WindowText;
+            this.lblAno.ImeMode = ImeMode.NoControl;
+            this.lblAno.Location = new Point(7, 35);
+            this.lblAno.Name = "lblAno";
+            this.lblAno.Padding = new Padding(4, 0, 0, 0);
+            this.lblAno.Size = new Size(64, 26);
+            this.lblAno.TabIndex = 448;
+            this.lblAno.Text = "Ano";
+            this.lblAno.TextAlign = ContentAlignment.MiddleRight;
             this.pictureBox23.BackColor = Color.LimeGreen;
             this.pictureBox23.ImeMode = ImeMode.NoControl;
             this.pictureBox23.Location = new Point(10, 31);
@@ -380,20 +380,20 @@ namespace appRTU_LorleTec.Forms {
             this.pictureBox23.Size = new Size(340, 1);
             this.pictureBox23.TabIndex = 426;
             this.pictureBox23.TabStop = false;
-            this.lblSlot2_DO_DI.AutoSize = true;
-            this.lblSlot2_DO_DI.BackColor = Color.Transparent;
-            this.lblSlot2_DO_DI.Font = new Font("Microsoft Sans Serif", 11.25f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.lblSlot2_DO_DI.ForeColor = Color.LimeGreen;
-            this.lblSlot2_DO_DI.Location = new Point(20, 10);
-            this.lblSlot2_DO_DI.Name = "lblSlot2_DO_DI";
-            this.lblSlot2_DO_DI.Size = new Size(129, 18);
-            this.lblSlot2_DO_DI.TabIndex = 425;
-            this.lblSlot2_DO_DI.Text = "Qual o período?";
+            this.lblPeriodo.AutoSize = true;
+            this.lblPeriodo.BackColor = Color.Transparent;
+            this.lblPeriodo.Font = new Font("Microsoft Sans Serif", 11.25f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lblPeriodo.ForeColor = Color.LimeGreen;
+            this.lblPeriodo.Location = new Point(20, 10);
+            this.lblPeriodo.Name = "lblPeriodo";
+            this.lblPeriodo.Size = new Size(129, 18);
+            this.lblPeriodo.TabIndex = 425;
+            this.lblPeriodo.Text = "Qual o período?";
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.FromArgb(243, 242, 241);
             this.ClientSize = new Size(384, 203);
-            this.Controls.Add( (Control)this.panel1);
+            this.Controls.Add(this.panel1);
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.Icon = (Icon)componentResourceManager.GetObject("$this.Icon");
             this.Name = "FormCharts";
