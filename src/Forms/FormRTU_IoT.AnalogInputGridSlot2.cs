@@ -29,16 +29,16 @@ namespace appRTU_LorleTec.Forms
 
                     // The freed slot/input pair goes into dtAI_SD only if no row with the same SL
                     // and IN is already there, so repeated removals never add duplicates.
-                    bool breaK = false;
+                    bool bAlreadyListed = false;
                     foreach (DataRow dr in dtAI_SD.Rows)
                     {
                         if ((int)dr["SL"] == iSL && (int)dr["IN"] == iIN)
                         {
-                            breaK = true;
+                            bAlreadyListed = true;
                             break;
                         }
                     }
-                    if (breaK == false)
+                    if (bAlreadyListed == false)
                     {
                         dtAI_SD.Rows.Add(iSL,
                                                        iIN,

@@ -23,16 +23,16 @@ namespace appRTU_LorleTec.Forms
                     dgvAI_SL3.Rows[e.RowIndex].Cells["CV"].Value = 0;
                     int iSL = (int)dgvAI_SL3.Rows[e.RowIndex].Cells["SL"].Value;
                     int iIN = (int)dgvAI_SL3.Rows[e.RowIndex].Cells["IT"].Value;
-                    bool breaK = false;
+                    bool bAlreadyListed = false;
                     foreach (DataRow dr in dtAI_SD.Rows)
                     {
                         if ((int)dr["SL"] == iSL && (int)dr["IN"] == iIN)
                         {
-                            breaK = true;
+                            bAlreadyListed = true;
                             break;
                         }
                     }
-                    if (breaK == false)
+                    if (bAlreadyListed == false)
                     {
                         dtAI_SD.Rows.Add(iSL,
                                                        iIN,

@@ -387,10 +387,10 @@ namespace appRTU_LorleTec.Forms
             string[] strWords = folderBrowserDialog.SelectedPath.ToString().Split('\\', '/');
 
             int itemsQty = strWords[strWords.Length-1].Length;
-            bool b1 = strWords[strWords.Length - 1].StartsWith("N", StringComparison.Ordinal);
-			bool out3 = b1 && Int32.TryParse(strWords[strWords.Length - 1].Substring (1,itemsQty-1) , out itemsQty);
+            bool bStartsWithN = strWords[strWords.Length - 1].StartsWith("N", StringComparison.Ordinal);
+			bool bSerialIsNumber = bStartsWithN && Int32.TryParse(strWords[strWords.Length - 1].Substring (1,itemsQty-1) , out itemsQty);
 
-            if(dr == DialogResult.OK && b1 && out3)
+            if(dr == DialogResult.OK && bStartsWithN && bSerialIsNumber)
             {
                 string sDrive = folderBrowserDialog.SelectedPath.ToString();
                 // GrphData is created under the registry Path folder. The call changes the
