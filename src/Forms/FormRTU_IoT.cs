@@ -424,7 +424,7 @@ namespace appRTU_LorleTec.Forms
             }
             myTimer.Stop();
             FormSerialPort objFormSerialPort = new FormSerialPort();
-            objFormSerialPort.DTSP = dtSP;
+            objFormSerialPort.DTSP = dtSP.Copy();
             objFormSerialPort.DTEquipments = dtEquipments;
             objFormSerialPort.ShowDialog(); 
             myTimer.Start();
@@ -604,7 +604,9 @@ namespace appRTU_LorleTec.Forms
             // An owner keeps the dialog tied to this window so the two forms do not end up hidden
             // behind each other.
             newForm.Owner = this; // trava os formularios eles ficam invisiveis em conflito             
-            newForm.DTSP = dtSP;
+            // A copy: the port watcher rebuilds dtSP on its own thread, which must not reach the
+            // dialog's grid once the dialog is closed.
+            newForm.DTSP = dtSP.Copy();
             newForm.DTEquipments = dtEquipments;
 
             // ShowDialog must run on the UI thread. SafeInvoke blocks the background loop until
