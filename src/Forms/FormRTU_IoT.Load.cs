@@ -25,7 +25,8 @@ namespace appRTU_LorleTec.Forms
 
             // Corner grips are 10x10, grid rows 28 high, headers 40 (DI, RTD) or 50 (AI). Closing
             // the AI window unsaved leaves the panel at 50 + 208 + 40
-            // (FormRTU_IoT.AnalogInputGrids.cs), so 40 is the panel margin under a grid. pnlID starts expanded, as iID_EC 1 says.
+            // (FormRTU_IoT.AnalogInputGrids.cs), so 40 is the panel margin under a grid. pnlID
+            // starts expanded, as iID_EC 1 says.
             iCorner = 10; iPadding = 10; iRowHeight = 28; iColumnHeaders = 40; iColumnHeadersAI = 50;
             iDifferenceAI = 40; iDifferenceRTD = 40; iID_EC = 1;
 
