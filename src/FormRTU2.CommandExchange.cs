@@ -370,8 +370,9 @@ namespace appRTU_LorleTec
                                         bVerifyPack[8] = true;
 
                                         i = 0;
-                                        // Command 30 is set here, but no block above handles it.
-                                        if (ftSoftwareVersion >= 4.00f) { iComando = 30; continue; }
+                                        // Units from 4.00 on are sent command 30 as well. No block
+                                        // above reads its reply, so the read is complete here.
+                                        if (ftSoftwareVersion >= 4.00f) { iMessage = 29; iComando = 30; continue; }
                                         else bVerifyPack[9] = true;
                                     }
 

@@ -614,12 +614,12 @@ namespace appRTU_LorleTec
                     {
                         iVerifyDI = 6;
                         pbxIN_Slot6.Image = Properties.Resources.TabVertical_Slot6_LittleAbled;
-                        pbxIN_Slot6.Location = new Point(11, 276);
+                        pbxIN_Slot6.Location = new Point(11, 333);
                     }
                     else
                     {
                         pbxIN_Slot6.Image = Properties.Resources.TabVertical_Slot6_LittleDisabled;
-                        pbxIN_Slot6.Location = new Point(10, 276);
+                        pbxIN_Slot6.Location = new Point(10, 333);
                     }
                     pbxIN_Slot6.Enabled = true;
                     pbxIN_Slot6.BringToFront();
@@ -633,12 +633,12 @@ namespace appRTU_LorleTec
                     {
                         iVerifyDO = 6;
                         pbxOUT_Slot6.Image = Properties.Resources.TabVertical_Slot6_LittleAbled;
-                        pbxOUT_Slot6.Location = new Point(11, 276);
+                        pbxOUT_Slot6.Location = new Point(11, 333);
                     }
                     else
                     {
                         pbxOUT_Slot6.Image = Properties.Resources.TabVertical_Slot6_LittleDisabled;
-                        pbxOUT_Slot6.Location = new Point(10, 276);
+                        pbxOUT_Slot6.Location = new Point(10, 333);
                     }
                     pbxOUT_Slot6.Enabled = true;
                     pbxOUT_Slot6.BringToFront();
@@ -663,12 +663,12 @@ namespace appRTU_LorleTec
                     {
                         iVerifyDI = 7;
                         pbxIN_Slot7.Image = Properties.Resources.TabVertical_Slot7_LittleAbled;
-                        pbxIN_Slot7.Location = new Point(11, 276);
+                        pbxIN_Slot7.Location = new Point(11, 390);
                     }
                     else
                     {
                         pbxIN_Slot7.Image = Properties.Resources.TabVertical_Slot7_LittleDisabled;
-                        pbxIN_Slot7.Location = new Point(10, 276);
+                        pbxIN_Slot7.Location = new Point(10, 390);
                     }
                     pbxIN_Slot7.Enabled = true;
                     pbxIN_Slot7.BringToFront();
@@ -682,12 +682,12 @@ namespace appRTU_LorleTec
                     {
                         iVerifyDO = 7;
                         pbxOUT_Slot7.Image = Properties.Resources.TabVertical_Slot7_LittleAbled;
-                        pbxOUT_Slot7.Location = new Point(11, 276);
+                        pbxOUT_Slot7.Location = new Point(11, 390);
                     }
                     else
                     {
                         pbxOUT_Slot7.Image = Properties.Resources.TabVertical_Slot7_LittleDisabled;
-                        pbxOUT_Slot7.Location = new Point(10, 276);
+                        pbxOUT_Slot7.Location = new Point(10, 390);
                     }
                     pbxOUT_Slot7.Enabled = true;
                     pbxOUT_Slot7.BringToFront();
@@ -712,12 +712,12 @@ namespace appRTU_LorleTec
                     {
                         iVerifyDI = 8;
                         pbxIN_Slot8.Image = Properties.Resources.TabVertical_Slot8_LittleAbled;
-                        pbxIN_Slot8.Location = new Point(11, 276);
+                        pbxIN_Slot8.Location = new Point(11, 447);
                     }
                     else
                     {
                         pbxIN_Slot8.Image = Properties.Resources.TabVertical_Slot8_LittleDisabled;
-                        pbxIN_Slot8.Location = new Point(10, 276);
+                        pbxIN_Slot8.Location = new Point(10, 447);
                     }
                     pbxIN_Slot8.Enabled = true;
                     pbxIN_Slot8.BringToFront();
@@ -731,12 +731,12 @@ namespace appRTU_LorleTec
                     {
                         iVerifyDO = 8;
                         pbxOUT_Slot8.Image = Properties.Resources.TabVertical_Slot8_LittleAbled;
-                        pbxOUT_Slot8.Location = new Point(11, 276);
+                        pbxOUT_Slot8.Location = new Point(11, 447);
                     }
                     else
                     {
                         pbxOUT_Slot8.Image = Properties.Resources.TabVertical_Slot8_LittleDisabled;
-                        pbxOUT_Slot8.Location = new Point(10, 276);
+                        pbxOUT_Slot8.Location = new Point(10, 447);
                     }
                     pbxOUT_Slot8.Enabled = true;
                     pbxOUT_Slot8.BringToFront();

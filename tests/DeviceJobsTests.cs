@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -42,7 +43,24 @@ namespace appRTU_LorleTec.Tests
                 Assert.True(Rtu2.Get<Panel>(form, "pnlAnalogInput_S3").Enabled);
                 Assert.False(Rtu2.Get<Panel>(form, "pnlAnalogInput_S1").Enabled);
                 Assert.True(Rtu2.Get<ToolStripItem>(form, "btnTX").Enabled);
+
+                // A later digital input in slot 6 and digital output in slot 8 get the tab of their
+                // own slot, dimmed.
+                int[] options = Rtu2.Get<int[]>(form, "iArrayOpcoes");
+                options[8] = 3;
+                options[10] = 6;
+                Rtu2.Call(form, "CreatesTheProductCodeTemplate");
+                Assert.Equal(new Point(10, 333), Rtu2.Get<PictureBox>(form, "pbxIN_Slot6").Location);
+                Assert.Equal(new Point(10, 447), Rtu2.Get<PictureBox>(form, "pbxOUT_Slot8").Location);
             }
+
+            // A unit from software 4.00 on (the IoT window's, 4.04) is identified too.
+            IoTUnit.Restart("iot");
+            try
+            {
+                using (FormRTU2 form = Rtu2.Identified()) Assert.Equal("4.04", Rtu2.Get<Label>(form, "lblVersaoSoftware").Text);
+            }
+            finally { IoTUnit.Restart(""); }
         }
 
         [Fact]
