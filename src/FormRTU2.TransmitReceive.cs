@@ -24,6 +24,7 @@ namespace appRTU_LorleTec
             if (form.DialogResult == DialogResult.OK) this.spSucess.Play(); else { return; };
 
             Cursor.Current = Cursors.WaitCursor;
+            TextWriter twSave = null;
             try
             {
                 // Made under the name the file opens below use: Mono's MONO_IOMAP turns '\' into '/' there only.
@@ -32,7 +33,7 @@ namespace appRTU_LorleTec
                 // Empty the log first, then open it for appending, so each run's file holds only
                 // this run's packages.
                 File.WriteAllText(sFileToSave, String.Empty);
-                TextWriter twSave = new StreamWriter(sFileToSave, true);
+                twSave = new StreamWriter(sFileToSave, true);
                 int iCt = 1;
                 listDataToRead01.Clear();
                 listDataToRead02.Clear();
@@ -227,8 +228,6 @@ namespace appRTU_LorleTec
                     String sMessage = mTR("NenhumSucesso");
                     MessageBox.Show(sMessage, mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
-                // The log is closed only after the user dismisses the result message.
-                twSave.Close();
             }
             catch (Exception x)
             {
@@ -238,7 +237,9 @@ namespace appRTU_LorleTec
             finally
             {
                 Cursor.Current = Cursors.Default;
-                // The port is closed after every run, including one that ends in an exception.
+                // The log is closed after the user dismisses the result message, and the port
+                // after every run, both also when the run ends in an exception.
+                twSave?.Close();
                 if (mySerialPort.IsOpen) mySerialPort.Close();
             }
         }

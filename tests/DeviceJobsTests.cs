@@ -102,6 +102,16 @@ namespace appRTU_LorleTec.Tests
 
                 address.Value = before;
                 Assert.Equal(new[] { Text("TransmissaoSucesso") }, Tx(form, password));
+
+                // TX with the unit gone before the port watcher (stopped here) has seen it fails;
+                // with it back, the next TX succeeds.
+                var watcher = Rtu2.Get<System.Windows.Forms.Timer>(form, "myTimer");
+                watcher.Stop();
+                IoTUnit.Restart("stop");
+                try { Assert.StartsWith(Text("Corrompido").Trim(), Tx(form, password).Single()); }
+                finally { IoTUnit.Restart(""); }
+                Assert.Equal(new[] { Text("TransmissaoSucesso") }, Tx(form, password));
+                watcher.Start();
             }
         }
 
