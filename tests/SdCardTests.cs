@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -168,6 +169,62 @@ namespace appRTU_LorleTec.Tests
             }
         }
 
+        // btnConsistencia checks the collected LT files (17 addresses a reading: 49-53, 59-70) before
+        // the charts use them: missing addresses and minutes are filled with zeros, and irregular
+        // intervals are only reported.
+        [Fact]
+        public void TheConsistencyRunFillsMissingAddressesAndMinutesAndStopsAtIrregularIntervals()
+        {
+            int[] addresses = Enumerable.Range(49, 5).Concat(Enumerable.Range(59, 12)).ToArray();
+            DateTime start = new DateTime(DateTime.Now.Year, 1, 5, 10, 0, 0);
+            // One reading's lines at its times (the first 9 at the first), and the 71 lines a card
+            // also holds, which the run skips.
+            string Reading(int[] adds, params DateTime[] times) => string.Concat(adds.Select((a, i) =>
+                $"{a},{(a < 59 ? 1010 : 10)},{(a < 59 ? 1020 : 20)},{times[Math.Min(i / 9, times.Length - 1)]}\n")) + $"71,0,0,{times[0]}\n";
+            var cm = new appRTU_LorleTec.Classes.ClassModule();
+            using (var temp = new TempPath())
+            {
+                string Run(string folder, string lines, List<string> boxes)
+                {
+                    File.WriteAllText(Path.Combine(temp.Dir(folder), "LT260105.RTU"), lines);
+                    cm.saveRegistry("NewRecords_LT", "1");
+                    var csf = new FormSearchForData { SEquipmentVersion = "RTU" };
+                    foreach (var field in new[] { ("sRootTarget", temp.Root), ("sPastaQ", folder) })
+                        typeof(FormSearchForData).GetField(field.Item1, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(csf, field.Item2);
+                    // A run that never ends adds zero rows without end: stopped here at 1000.
+                    DataTable part = (DataTable)Field(csf, "dtLogPart");
+                    part.RowChanging += (s, e) => { if (part.Rows.Count > 1000) throw new InvalidOperationException("no end"); };
+                    string text = null;
+                    Answering(() => csf.ShowDialog(), dialog =>
+                    {
+                        if (dialog != csf) return false;
+                        Find<Button>(csf, "btnConsistencia").PerformClick();
+                        text = Find<TextBox>(csf, "txtListaInformacoes").Text;
+                        csf.Close();
+                        return true;
+                    }, boxes);
+                    return text + "|" + cm.readRegistry("NewRecords_LT");
+                }
+
+                // The second reading lacks 50 and 51, and each reading's last 8 lines are in the next
+                // minute.
+                var shown = new List<string>();
+                string regular = Run("Q1", Reading(addresses, start.AddSeconds(50), start.AddSeconds(62))
+                    + Reading(addresses.Where(a => a != 50 && a != 51).ToArray(), start.AddSeconds(110), start.AddSeconds(122)), shown);
+                Assert.Empty(shown);
+                Assert.Contains(ClassLanguages.RetornaMensagem("RegistrosCarregados") + "32", regular);
+                Assert.Contains(ClassLanguages.RetornaMensagem("RegistrosCriados1Fase") + "2", regular);
+                Assert.Contains(ClassLanguages.RetornaMensagem("TOTALDEREGISTROS") + "51", regular);
+                Assert.EndsWith("|0", regular);
+
+                // Readings 1 and 2 minutes apart: a ratio of 2 / 3, and nothing more is done.
+                string irregular = Run("Q2", Reading(addresses, start) + Reading(addresses, start.AddMinutes(1)) + Reading(addresses, start.AddMinutes(3)), shown);
+                Assert.Empty(shown);
+                Assert.DoesNotContain(ClassLanguages.RetornaMensagem("RegistrosCriados2Fase"), irregular);
+                Assert.EndsWith("|1", irregular);
+            }
+        }
+
         // ---- helpers ----
 
         // The folder the next FolderBrowserDialog is answered with.
@@ -254,16 +311,20 @@ namespace appRTU_LorleTec.Tests
         private sealed class TempPath : IDisposable
         {
             public readonly string Root = Path.Combine(Path.GetTempPath(), "SdCardTests" + Guid.NewGuid().ToString("N"));
-            private readonly RegistryKey key = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\ELECTRON");
             private readonly object old;
             private readonly string cwd = Environment.CurrentDirectory;
 
             public TempPath()
             {
                 Directory.CreateDirectory(Root);
-                old = key.GetValue("Path");
-                key.SetValue("Path", Root);
+                using (RegistryKey key = Electron())
+                {
+                    old = key.GetValue("Path");
+                    key.SetValue("Path", Root);
+                }
             }
+
+            private static RegistryKey Electron() => Registry.CurrentUser.CreateSubKey(@"SOFTWARE\ELECTRON");
 
             public string Dir(params string[] parts)
             {
@@ -274,8 +335,10 @@ namespace appRTU_LorleTec.Tests
 
             public void Dispose()
             {
-                if (old == null) key.DeleteValue("Path", false); else key.SetValue("Path", old);
-                key.Dispose();
+                // Opened again: Mono's keys of one path share a handle, which the program's
+                // ClassModule.saveRegistry closes.
+                using (RegistryKey key = Electron())
+                    if (old == null) key.DeleteValue("Path", false); else key.SetValue("Path", old);
                 Environment.CurrentDirectory = cwd;
                 Directory.Delete(Root, true);
             }

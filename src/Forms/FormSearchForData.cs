@@ -945,10 +945,10 @@ namespace appRTU_LorleTec.Forms
                                         if ( iAddressToCheck == Convert.ToInt32(oElementosSequencia[iCheckMV]) && dt != dtPrevious) dtPrevious = dt;
 
                                         // An address above the expected one means the expected
-                                        // address is missing. One zero row is inserted with the
-                                        // current record's time, and the cycle advances by a
-                                        // single slot.
-                                        if ( iAddressToCheck > Convert.ToInt32(oElementosSequencia[iCheckMV]) )
+                                        // addresses before it are missing. A zero row is inserted
+                                        // for each with the current record's time, and the cycle
+                                        // advances a slot each time.
+                                        while ( iAddressToCheck > Convert.ToInt32(oElementosSequencia[iCheckMV]) )
                                         {
                                             DataRow dataRow = dtLog.NewRow();
                                             dataRow[0] = Convert.ToInt32(oElementosSequencia[iCheckMV]);
@@ -1047,18 +1047,18 @@ namespace appRTU_LorleTec.Forms
                     // TimeSpan.Minutes is only the minutes part, from 0 to 59, not the total
                     // length. Hours and seconds of a gap are ignored.
                     iTotalMinutos += Convert.ToInt16(seqTimer[i].Minutes);
-                    // The ratio is the number of gaps divided by the summed minutes, using integer
-                    // division. For example, 10 gaps of 1 minute give 10/10 = 1. With a total of
-                    // zero minutes, the gap count itself is used.
+                    // The ratio is the number of gaps divided by the summed minutes. For example,
+                    // 10 gaps of 1 minute give 10/10 = 1, and 2 gaps of 1 and 2 minutes give 2/3.
+                    // With a total of zero minutes, the gap count itself is used.
                     dIntervalo = (iTotalMinutos == 0 ? Convert.ToInt16(seqTimer.Count)
-                                                     : Convert.ToInt16(seqTimer.Count) / iTotalMinutos );
+                                                     : Convert.ToDecimal(seqTimer.Count) / iTotalMinutos );
                 }
                 sMessageDisplay = mTR("ARazaoDosIntervalosEhDe") + dIntervalo.ToString() + " " + mTR("minutos") + Environment.NewLine;
                 txtListaInformacoes.Text += sMessageDisplay;
 
                 // A fractional ratio is treated as an irregular interval. It only writes a warning
                 // to the report and skips phase 2 and the CSV export, so NewRecords_LT stays "1".
-                decimal dCheck = dIntervalo - Convert.ToInt32((dIntervalo));
+                decimal dCheck = dIntervalo - decimal.Truncate(dIntervalo);
               
                 if ( dCheck > 0)
                 {
@@ -1097,10 +1097,10 @@ namespace appRTU_LorleTec.Forms
                                 DateTime dt = Convert.ToDateTime(Convert.ToDateTime(
                                     dtLog.Rows[i]["DataHora"]).ToString().Substring(0,17) + "00");
 
-                                // Rows whose minute equals dtRun are copied as they are. After 17
-                                // copies dtRun moves on by one minute, so each minute is expected
-                                // to hold one full cycle.
-                                if ( dt == dtRun ) 
+                                // Rows whose minute is not after dtRun are copied as they are.
+                                // After 17 copies dtRun moves on by one minute, so each minute is
+                                // expected to hold one full cycle.
+                                if ( dt <= dtRun ) 
                                 {
                                     int ads =  Convert.ToInt32(dtLog.Rows[i]["Endereco"]);
                                     decimal a = Convert.ToDecimal(dtLog.Rows[i]["ValorAnterior"]);
