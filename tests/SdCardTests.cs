@@ -177,10 +177,9 @@ namespace appRTU_LorleTec.Tests
         {
             int[] addresses = Enumerable.Range(49, 5).Concat(Enumerable.Range(59, 12)).ToArray();
             DateTime start = new DateTime(DateTime.Now.Year, 1, 5, 10, 0, 0);
-            // One reading's lines at its times (the first 9 at the first), and the 71 lines a card
-            // also holds, which the run skips.
+            // One reading's lines at its times (the first 9 at the first).
             string Reading(int[] adds, params DateTime[] times) => string.Concat(adds.Select((a, i) =>
-                $"{a},{(a < 59 ? 1010 : 10)},{(a < 59 ? 1020 : 20)},{times[Math.Min(i / 9, times.Length - 1)]}\n")) + $"71,0,0,{times[0]}\n";
+                $"{a},{(a < 59 ? 1010 : 10)},{(a < 59 ? 1020 : 20)},{times[Math.Min(i / 9, times.Length - 1)]}\n"));
             var cm = new appRTU_LorleTec.Classes.ClassModule();
             using (var temp = new TempPath())
             {
@@ -206,8 +205,8 @@ namespace appRTU_LorleTec.Tests
                     return text + "|" + cm.readRegistry("NewRecords_LT");
                 }
 
-                // The second reading lacks 50 and 51, and each reading's last 8 lines are in the next
-                // minute.
+                // The second reading lacks 50 and 51 (so there are more rows than lines), and each
+                // reading's last 8 lines are in the next minute.
                 var shown = new List<string>();
                 string regular = Run("Q1", Reading(addresses, start.AddSeconds(50), start.AddSeconds(62))
                     + Reading(addresses.Where(a => a != 50 && a != 51).ToArray(), start.AddSeconds(110), start.AddSeconds(122)), shown);

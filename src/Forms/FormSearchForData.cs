@@ -1001,7 +1001,9 @@ namespace appRTU_LorleTec.Forms
                                         // interval measurement below.
                                         if ( dtLog.Rows.Count < 17) dtMinimum = dt;
 
-                                        pgbConsistencia.Value = iCount + iTotalLine;
+                                        // The zero rows can take the count past the files' lines,
+                                        // the bar's maximum.
+                                        pgbConsistencia.Value = Math.Min(iCount + iTotalLine, pgbConsistencia.Maximum);
                                     }
                                 }
                             }
